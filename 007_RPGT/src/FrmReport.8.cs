@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RPGT.Common;
-using BusinessFacade.RPGT;
+using RPGT.BusinessFacade;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -14,15 +14,6 @@ namespace RPGT
 {
     public partial class frmReport : DevExpress.XtraEditors.XtraForm
     {
-        public int agreeId;
-        private int propertyId;
-
-        private DsAgreement dsSeller;
-        private DsAgreement dsProperty;
-        public DsAgreement dsPropertyItem;
-        private string pPropertyDescName;
-        private DsAgreement dsCKHT1A;
-        private DsAgreement dsComputation;
 
         /// <summary>
         /// Builds the gain or loss statement for the selected property in a fresh dsComputation, so

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BusinessFacade;
-using Common;
+using RPGT.BusinessFacade;
+using RPGT.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 

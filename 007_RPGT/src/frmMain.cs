@@ -416,13 +416,13 @@ namespace RPGT
             // Start with panelMain
             isStart = true;
 
-            // Get rate from DB
-            GetPeriodRate();
-            GetRPGTRate();
-
             // This also creates the database folder and file when they are missing, so it has to
             // run before anything that reads the database from the application path.
             GetLicenseExpiredDate();
+
+            // Get rate from DB
+            GetPeriodRate();
+            GetRPGTRate();
 
             // Show panel
             ShowPanel();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RPGT.BusinessFacade;
 using System.Data.SqlClient;
 using RPGT.Common;
-using RPGT.StimulReport;
 using DevExpress.XtraPrinting;
 using Stimulsoft.Report;
 using DevExpress.XtraEditors;

@@ -9,8 +9,6 @@ using Stimulsoft.Report;
 using DevExpress.XtraEditors.Repository;
 using RPGT.Common;
 using RPGT.BusinessFacade;
-using RPGT.Report;
-using RPGT.Report.RB;
 
 
 namespace RPGT

@@ -625,7 +625,7 @@ namespace RPGT
         {
             try
             {
-                if (Convert.ToBoolean(Configuration.MyConfiguration.haveLink_JALRATO))
+                if (Convert.ToBoolean(Common.Configuration.MyConfiguration.haveLink_JALRATO))
                 {
                     using (frmProgressBar _Progress = new frmProgressBar())
                     {
@@ -674,6 +674,12 @@ namespace RPGT
         private void chkIsTaxExemption_CheckedChanged(object sender, EventArgs e)
         {
             gbTaxExemptionInfo.Visible = chkIsTaxExemption.Checked;
+        }
+
+        private void rBtnTaxExemptionId_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Only an exemption order (index 2, id 5) needs the description of the order.
+            labelTaxExemptionWord.Visible = txtTaxExemptionWord.Visible = rBtnTaxExemptionId.SelectedIndex == 2;
         }
     }
 }

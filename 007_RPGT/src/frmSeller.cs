@@ -125,7 +125,6 @@ namespace RPGT {
 		/// <summary>
 		/// Create opens blank defaults. Edit loads the current seller and may be read-only.
 		/// </summary>
-		public enum Selection { Create, Edit };
 		Selection dSelected;
 		public Selection Package { get { return dSelected; } set { dSelected = value; } }
 		

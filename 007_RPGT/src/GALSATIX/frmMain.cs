@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Common;
+using RPGT.Common;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
@@ -10,7 +10,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
 
 
-namespace GALSATIX
+namespace RPGT
 
 {
     public partial class frmMain : XtraForm
