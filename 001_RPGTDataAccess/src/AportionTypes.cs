@@ -193,7 +193,7 @@ namespace RPGT.DataAccess
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
                 // OLE DB binds "?" by position. The "@Desc" name only serves the indexer lookup.
-                selectCmd.CommandText = "SELECT * FROM AportionType WHERE Desc = ?";
+                selectCmd.CommandText = "SELECT * FROM AportionType WHERE [Desc] = ?";
                 selectCmd.CommandType = CommandType.Text;
                 selectCmd.Parameters.Add("@Desc", OleDbType.VarChar, 50);
             }
