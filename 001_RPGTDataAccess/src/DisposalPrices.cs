@@ -13,7 +13,7 @@ namespace RPGT.DataAccess
     /// and one cached command. The update, insert and delete methods build a new command on every
     /// call.
     /// </summary>
-    public class DisposalPrices : IDisposable 
+    public partial class Agreements : IDisposable 
     {
         #region Field Declaration
         private OleDbConnection connection;
@@ -22,12 +22,12 @@ namespace RPGT.DataAccess
         #endregion Field Declaration
 
         #region Constructor and Destructor: Declaration
-        public DisposalPrices()
+        public Agreements()
         {
             da = new OleDbDataAdapter();
         }
 
-        ~DisposalPrices()
+        ~Agreements()
         {
             Dispose(false);
         }
@@ -52,12 +52,14 @@ namespace RPGT.DataAccess
             {
                 if (selectCmd != null)
                 {
-                    if (selectCmd.Connection != null)
-                    {
-                        selectCmd.Connection.Dispose();
-                    }
                     selectCmd.Dispose();
                     selectCmd = null;
+                }
+                // The own connection, not selectCmd's, which may be a caller's connection.
+                if (connection != null)
+                {
+                    connection.Dispose();
+                    connection = null;
                 }
                 if (da != null)
                 {
@@ -117,6 +119,10 @@ namespace RPGT.DataAccess
         }
         public bool Exist_Disposal_In_Property(int agreeId, int propertyId)
         {
+            return Exist_Disposal_In_Property(agreeId, propertyId, null);
+        }
+        public bool Exist_Disposal_In_Property(int agreeId, int propertyId, OleDbConnection connection)
+        {
             try
             {
                 if (da == null)
@@ -125,6 +131,7 @@ namespace RPGT.DataAccess
                 }
                 DsAgreement dsAgreement = new DsAgreement();
                 da.SelectCommand = GetExistDisposalInPropertyCmd();
+                da.SelectCommand.Connection = connection ?? GetConnection();
                 da.SelectCommand.Parameters["@AgreeId"].Value = agreeId;
                 da.SelectCommand.Parameters["@PropertyId"].Value = propertyId;
 
@@ -169,9 +176,13 @@ namespace RPGT.DataAccess
             , decimal totalAmt
             )
         {
+            return Update_Disposal_TotalAmt(agreeId, propertyId, disposalId, totalAmt, null);
+        }
+        public bool Update_Disposal_TotalAmt(int agreeId, int propertyId, int disposalId, decimal totalAmt, OleDbConnection sharedConnection)
+        {
             // This is the same connection object the cached select uses. It stays open after a
             // successful update and is closed only when an error is caught.
-            OleDbConnection connection = GetConnection();
+            OleDbConnection connection = sharedConnection ?? GetConnection();
             string queryString = "";
 
             OleDbCommand cmdUpdate = new OleDbCommand();
@@ -214,7 +225,7 @@ namespace RPGT.DataAccess
             }
             catch
             {
-                if (connection.State == ConnectionState.Open)
+                if (sharedConnection == null && connection.State == ConnectionState.Open)
                 {
                     connection.Close();
                 }
@@ -288,6 +299,10 @@ namespace RPGT.DataAccess
             , int propertyId
             )
         {
+            return GetRecord_Disposal(agreeId, propertyId, null);
+        }
+        public DsAgreement GetRecord_Disposal(int agreeId, int propertyId, OleDbConnection connection)
+        {
             try
             {
                 if (da == null)
@@ -296,6 +311,7 @@ namespace RPGT.DataAccess
                 }
                 DsAgreement dsDisposal = new DsAgreement();
                 da.SelectCommand = GetRecordDisposalCmd();
+                da.SelectCommand.Connection = connection ?? GetConnection();
                 da.SelectCommand.Parameters["@AgreeId"].Value = agreeId;
                 da.SelectCommand.Parameters["@PropertyId"].Value = propertyId;
 
@@ -409,7 +425,11 @@ namespace RPGT.DataAccess
             , decimal amt
             )
         {
-            OleDbConnection connection = GetConnection();
+            return Update_DisposalPerson_Amt(agreeId, propertyId, disposalId, personId, amt, null);
+        }
+        public bool Update_DisposalPerson_Amt(int agreeId, int propertyId, int disposalId, int personId, decimal amt, OleDbConnection sharedConnection)
+        {
+            OleDbConnection connection = sharedConnection ?? GetConnection();
             string queryString = "";
 
             OleDbCommand cmdUpdate = new OleDbCommand();
@@ -453,7 +473,7 @@ namespace RPGT.DataAccess
             }
             catch
             {
-                if (connection.State == ConnectionState.Open)
+                if (sharedConnection == null && connection.State == ConnectionState.Open)
                 {
                     connection.Close();
                 }

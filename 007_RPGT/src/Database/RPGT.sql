@@ -49,7 +49,7 @@ CREATE TABLE Property (
     IsRentOut BIT NOT NULL DEFAULT 0,
     IsOwnOccupiedB4Disposal BIT NOT NULL DEFAULT 0,
     SystemPercent DECIMAL(18,2) DEFAULT 0,
-    Section21BAmt DECIMAL(19,4),
+    Section21BAmt DECIMAL(19,4) DEFAULT 0,
     Section21BDate DATETIME,
     CashPaymentAmt DECIMAL(19,4) DEFAULT 0,
     IsAutoSection21B BIT NOT NULL DEFAULT 0,
