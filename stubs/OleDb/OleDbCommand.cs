@@ -19,6 +19,8 @@ namespace System.Data.OleDb
         private static readonly Regex UpdateSet = new Regex(
             @"^(\s*UPDATE\s+\S+\s+SET\s)(.*?)(\sWHERE\s.*)?$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex RowCounting = new Regex(
+            @"^\s*(INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase);
         private static readonly Regex QualifiedTarget = new Regex(
             @"(^|,)(\s*)\[?\w+\]?\.(\[?\w+\]?\s*=)");
 
@@ -116,13 +118,16 @@ namespace System.Data.OleDb
             if (alter.Success)
             {
                 ChangeColumnType(alter.Groups[1].Value, alter.Groups[2].Value, alter.Groups[3].Value);
-                return 0;
+                return -1;
             }
             using (SqliteCommand inner = CreateInner("ExecuteNonQuery"))
             {
                 try
                 {
-                    return inner.ExecuteNonQuery();
+                    int rows = inner.ExecuteNonQuery();
+                    // As OleDb: the row count for INSERT, UPDATE and DELETE, -1 for anything else
+                    // (SQLite would repeat the count of the last such statement).
+                    return RowCounting.IsMatch(commandText) ? rows : -1;
                 }
                 catch (SqliteException e)
                 {
