@@ -103,9 +103,11 @@ namespace RPGT
             {
                 using (frmTaxCompServerName fJALRATO = new frmTaxCompServerName())
                 {
+                    gJALRATOServerName = this.jalratoInfo.Get_ServerName();
                     fJALRATO.serverName = gJALRATOServerName;
                     if (fJALRATO.ShowDialog(this) == DialogResult.OK)
                     {
+                        gJALRATOServerName = fJALRATO.serverName;
                         if (Convert.ToBoolean(MyConfiguration.haveLink_JALRATO) == true)
                         {
                             // DoEvents lets the UI repaint around the blocking connection test.
