@@ -117,6 +117,7 @@ namespace Reports
             this.Cross_Tab1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0.32d, 6.92d, 0.96d);
             this.Cross_Tab1.DataRelationName = "RelationGainLoss";
             this.Cross_Tab1.DataSourceName = "GainLossRpt";
+            this.Cross_Tab1.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.Cross_Tab1__GetFilter);
             this.Cross_Tab1.EmptyValue = "";
             this.Cross_Tab1.Locked = true;
             this.Cross_Tab1.Name = "Cross_Tab1";
@@ -288,6 +289,7 @@ namespace Reports
             this.Cross_Tab2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 6.92d, 0.6d);
             this.Cross_Tab2.DataRelationName = "RelationGainLoss";
             this.Cross_Tab2.DataSourceName = "GainLossRpt";
+            this.Cross_Tab2.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.Cross_Tab2__GetFilter);
             this.Cross_Tab2.EmptyValue = "";
             this.Cross_Tab2.Locked = true;
             this.Cross_Tab2.Name = "Cross_Tab2";
@@ -458,6 +460,7 @@ namespace Reports
             this.Cross_Tab3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 6.92d, 0.6d);
             this.Cross_Tab3.DataRelationName = "RelationGainLoss";
             this.Cross_Tab3.DataSourceName = "GainLossRpt";
+            this.Cross_Tab3.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.Cross_Tab3__GetFilter);
             this.Cross_Tab3.EmptyValue = "";
             this.Cross_Tab3.Guid = "7ac7040ffd814e69bd0cdace2313c827";
             this.Cross_Tab3.Locked = true;
@@ -626,6 +629,7 @@ namespace Reports
             this.Cross_Tab4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 6.92d, 0.6d);
             this.Cross_Tab4.DataRelationName = "RelationGainLoss";
             this.Cross_Tab4.DataSourceName = "GainLossRpt";
+            this.Cross_Tab4.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.Cross_Tab4__GetFilter);
             this.Cross_Tab4.EmptyValue = "";
             this.Cross_Tab4.Guid = "bec8deb498194a10a0c4a614c896ffbd";
             this.Cross_Tab4.Locked = true;
@@ -793,6 +797,7 @@ namespace Reports
             this.Cross_Tab5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 6.92d, 0.6d);
             this.Cross_Tab5.DataRelationName = "RelationGainLoss";
             this.Cross_Tab5.DataSourceName = "GainLossRpt";
+            this.Cross_Tab5.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.Cross_Tab5__GetFilter);
             this.Cross_Tab5.EmptyValue = "";
             this.Cross_Tab5.Guid = "24ee9201b1994c0a95b86d67bc53c9eb";
             this.Cross_Tab5.Locked = true;

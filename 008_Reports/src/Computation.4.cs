@@ -1052,7 +1052,7 @@ namespace Reports
             new Stimulsoft.Report.Dictionary.StiDataColumn("FromDate", "FromDate", "FromDate", typeof(System.DateTime), null),
             new Stimulsoft.Report.Dictionary.StiDataColumn("PPropertyDescName", "PPropertyDescName", "PPropertyDescName", typeof(string), null),
             new Stimulsoft.Report.Dictionary.StiDataColumn("IsMoreThen5Year", "IsMoreThen5Year", "IsMoreThen5Year", typeof(bool), null),
-            new Stimulsoft.Report.Dictionary.StiDataColumn("SPortionOfDisposal", "SPortionOfDisposalTDecimal", "SPortionOfDisposalTDecimal", typeof(int), null)});
+            new Stimulsoft.Report.Dictionary.StiDataColumn("SPortionOfDisposalTDecimal", "SPortionOfDisposalTDecimal", "SPortionOfDisposalTDecimal", typeof(int), null)});
             // A data source is usable by bands only once it has been added to DataSources with its
             // columns defined.
             this.DataSources.Add(this.CKHT1A);

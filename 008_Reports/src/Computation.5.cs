@@ -1214,17 +1214,13 @@ namespace Reports
             }
             
             /// <summary>
-            /// Integer view of the disposal portion, for layouts that need a whole-number value.
-            /// SPortionOfDisposal is the decimal view of the same column.
+            /// Number of decimal places (0 to 4) the disposal portion is printed with.
             /// </summary>
             public virtual int SPortionOfDisposalTDecimal
             {
                 get
                 {
-                    // This reads the same "SPortionOfDisposal" column as SPortionOfDisposal but
-                    // converts it to int rather than decimal. The two must stay tied to one column
-                    // name, so renaming the column means updating both getters.
-                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["SPortionOfDisposal"], typeof(int), true)));
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["SPortionOfDisposalTDecimal"], typeof(int), true)));
                 }
             }
         }

@@ -1162,16 +1162,13 @@ namespace Reports
             }
 
             /// <summary>
-            /// This getter reads the column "SPortionOfDisposal", not a column named after the
-            /// property, so renaming the property leaves the data binding intact while renaming the
-            /// column breaks it. The value is converted to int, so only a whole number comes back
-            /// to report expressions.
+            /// Number of decimal places (0 to 4) the disposal portion is printed with.
             /// </summary>
             public virtual int SPortionOfDisposalTDecimal
             {
                 get
                 {
-                    return (int)StiReport.ChangeType(this["SPortionOfDisposal"], typeof(int), true);
+                    return (int)StiReport.ChangeType(this["SPortionOfDisposalTDecimal"], typeof(int), true);
                 }
             }
         }

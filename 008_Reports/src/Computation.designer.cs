@@ -937,7 +937,7 @@ namespace Reports {
             
             public virtual int SPortionOfDisposalTDecimal {
                 get {
-                    return ((int)(StiReport.ChangeType(this["SPortionOfDisposal"], typeof(int), true)));
+                    return ((int)(StiReport.ChangeType(this["SPortionOfDisposalTDecimal"], typeof(int), true)));
                 }
             }
         }

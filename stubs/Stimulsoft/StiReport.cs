@@ -394,7 +394,10 @@ namespace Stimulsoft.Report
 				int band, last;
 				if (FindDataBand(components, i, out band, out last))
 				{
-					if (((StiDataBand)components[band]).MasterComponent == null)
+					// A detail band prints with its master; one nested away from it (in a panel) prints
+					// where it stands, for the master's current row.
+					StiComponent master = ((StiDataBand)components[band]).MasterComponent;
+					if (master == null || !((System.Collections.IList)components).Contains(master))
 						RenderDataBand(components, i, band, last);
 					i = last;
 				}
