@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using RPGT.Common;
 using Stimulsoft.Report;
 using Xunit;
 
@@ -69,6 +71,24 @@ namespace RPGT.Tests
 			report.Render(true);
 
 			Assert.Equal("=== 1/1 ===\r\nBlankRpt\r\n  Id=1, Title=Blank form\r\nIsPreSign = True\r\n", report.RenderedText);
+		}
+
+		[Fact]
+		public void EveryReportResourceOfTheProgramLoadsAndRenders()
+		{
+			System.Reflection.Assembly program = typeof(frmMain).Assembly;
+			string[] names = program.GetManifestResourceNames().Where(n => n.StartsWith("RPGT.StimulReport.")).ToArray();
+			Assert.Equal(43, names.Length);
+			foreach (string name in names)
+			{
+				// What the blank forms register: one BlankRpt row.
+				DsAgreement ds = new DsAgreement();
+				ds.BlankRpt.AddBlankRptRow(1);
+				StiReport report = StiReport.GetReportFromAssembly(program.GetManifestResourceStream(name));
+				report.RegData(ds);
+				report.Render(false);
+				Assert.True(report.IsRendered, name);
+			}
 		}
 	}
 }
