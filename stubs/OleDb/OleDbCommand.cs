@@ -5,13 +5,14 @@
 // table name before the column.
 using System;
 using System.Data.Common;
+using System.Data.Sqlite;
 using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbCommand : DbCommand
+    public sealed class OleDbCommand : SqliteCommandBase<OleDbConnection, OleDbDataReader>
     {
         private static readonly Regex AlterColumn = new Regex(
             @"^\s*ALTER\s+TABLE\s+\[?(\w+)\]?\s+ALTER\s+COLUMN\s+\[?(\w+)\]?\s+(.+?)\s*;?\s*$",
@@ -24,8 +25,6 @@ namespace System.Data.OleDb
         private static readonly Regex QualifiedTarget = new Regex(
             @"(^|,)(\s*)\[?\w+\]?\.(\[?\w+\]?\s*=)");
 
-        private string commandText = string.Empty;
-        private OleDbConnection connection;
         private OleDbTransaction transaction;
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
 
@@ -51,28 +50,6 @@ namespace System.Data.OleDb
             Transaction = transaction;
         }
 
-        public override string CommandText
-        {
-            get { return commandText; }
-            set { commandText = value ?? string.Empty; }
-        }
-
-        public override int CommandTimeout { get; set; } = 30;
-
-        public override CommandType CommandType { get; set; } = CommandType.Text;
-
-        public new OleDbConnection Connection
-        {
-            get { return connection; }
-            set { connection = value; }
-        }
-
-        protected override DbConnection DbConnection
-        {
-            get { return connection; }
-            set { connection = (OleDbConnection)value; }
-        }
-
         public new OleDbParameterCollection Parameters
         {
             get { return parameters; }
@@ -95,18 +72,6 @@ namespace System.Data.OleDb
             set { transaction = (OleDbTransaction)value; }
         }
 
-        public override bool DesignTimeVisible { get; set; }
-
-        public override UpdateRowSource UpdatedRowSource { get; set; } = UpdateRowSource.Both;
-
-        public override void Cancel()
-        {
-        }
-
-        public override void Prepare()
-        {
-        }
-
         protected override DbParameter CreateDbParameter()
         {
             return new OleDbParameter();
@@ -114,7 +79,7 @@ namespace System.Data.OleDb
 
         public override int ExecuteNonQuery()
         {
-            Match alter = AlterColumn.Match(commandText);
+            Match alter = AlterColumn.Match(CommandText);
             if (alter.Success)
             {
                 ChangeColumnType(alter.Groups[1].Value, alter.Groups[2].Value, alter.Groups[3].Value);
@@ -127,7 +92,7 @@ namespace System.Data.OleDb
                     int rows = inner.ExecuteNonQuery();
                     // As OleDb: the row count for INSERT, UPDATE and DELETE, -1 for anything else
                     // (SQLite would repeat the count of the last such statement).
-                    return RowCounting.IsMatch(commandText) ? rows : -1;
+                    return RowCounting.IsMatch(CommandText) ? rows : -1;
                 }
                 catch (SqliteException e)
                 {
@@ -136,67 +101,27 @@ namespace System.Data.OleDb
             }
         }
 
-        public override object ExecuteScalar()
+        internal override OleDbDataReader CreateReader(SqliteDataReader reader, SqliteCommand inner, OleDbConnection closeConnection)
         {
-            using (OleDbDataReader reader = ExecuteReader())
-            {
-                return reader.Read() ? reader.GetValue(0) : null;
-            }
+            return new OleDbDataReader(reader, inner, closeConnection);
         }
 
-        public new OleDbDataReader ExecuteReader()
+        internal override void Bind(SqliteCommand inner)
         {
-            return ExecuteReader(CommandBehavior.Default);
-        }
-
-        public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
-        {
-            SqliteCommand inner = CreateInner("ExecuteReader");
-            try
-            {
-                SqliteDataReader reader = inner.ExecuteReader(behavior & ~CommandBehavior.CloseConnection);
-                return new OleDbDataReader(reader, inner,
-                    (behavior & CommandBehavior.CloseConnection) != 0 ? connection : null);
-            }
-            catch (SqliteException e)
-            {
-                inner.Dispose();
-                throw new OleDbException(e.Message, e);
-            }
-        }
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-        {
-            return ExecuteReader(behavior);
-        }
-
-        private SqliteCommand CreateInner(string method)
-        {
-            if (connection == null)
-            {
-                throw new InvalidOperationException(method + ": Connection property has not been initialized.");
-            }
-            if (connection.Inner == null)
-            {
-                throw new InvalidOperationException(method + " requires an open and available Connection. The connection's current state is closed.");
-            }
             int count;
-            string text = Translate(commandText, out count);
+            inner.CommandText = Translate(CommandText, out count);
             if (count > parameters.Count)
             {
                 throw new OleDbException("No value given for one or more required parameters.", null);
             }
-            SqliteCommand inner = connection.Inner.CreateCommand();
-            inner.CommandText = text;
-            if (connection.Transaction != null)
+            if (Connection.Transaction != null)
             {
-                inner.Transaction = connection.Transaction.Inner;
+                inner.Transaction = Connection.Transaction.Inner;
             }
             for (int i = 0; i < count; i++)
             {
                 inner.Parameters.Add(new SqliteParameter("@p" + i, parameters[i].BoundValue()));
             }
-            return inner;
         }
 
         /// <summary>

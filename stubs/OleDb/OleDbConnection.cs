@@ -3,15 +3,14 @@
 // the current directory and a missing file is an error; backslashes in the path read as '/'.
 using System;
 using System.Data.Common;
+using System.Data.Sqlite;
 using System.IO;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbConnection : DbConnection
+    public sealed class OleDbConnection : SqliteConnectionBase
     {
-        private string connectionString = string.Empty;
-        internal SqliteConnection Inner;
         internal OleDbTransaction Transaction;
 
         public OleDbConnection()
@@ -23,26 +22,15 @@ namespace System.Data.OleDb
             ConnectionString = connectionString;
         }
 
-        public override string ConnectionString
-        {
-            get { return connectionString; }
-            set { connectionString = value ?? string.Empty; }
-        }
-
         public override string DataSource
         {
             get
             {
                 DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
-                builder.ConnectionString = connectionString;
+                builder.ConnectionString = ConnectionString;
                 object value;
                 return builder.TryGetValue("Data Source", out value) ? Convert.ToString(value) : string.Empty;
             }
-        }
-
-        public override string Database
-        {
-            get { return string.Empty; }
         }
 
         public override string ServerVersion
@@ -50,17 +38,8 @@ namespace System.Data.OleDb
             get { return "04.00.0000"; }
         }
 
-        public override ConnectionState State
+        internal override string FilePath()
         {
-            get { return Inner == null ? ConnectionState.Closed : ConnectionState.Open; }
-        }
-
-        public override void Open()
-        {
-            if (Inner != null)
-            {
-                throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
-            }
             string path = DataSource.Replace('\\', '/');
             if (path.Length == 0)
             {
@@ -71,36 +50,18 @@ namespace System.Data.OleDb
             {
                 throw new OleDbException(string.Format("Could not find file '{0}'.", path), null);
             }
-            SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-            builder.DataSource = path;
-            builder.FailIfMissing = true;
-            SqliteConnection inner = new SqliteConnection(builder.ConnectionString);
-            try
-            {
-                inner.Open();
-            }
-            catch (SqliteException e)
-            {
-                inner.Dispose();
-                throw new OleDbException(e.Message, e);
-            }
-            Inner = inner;
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
+            return path;
         }
+
+        internal override DbException Error(SqliteException e) { return new OleDbException(e.Message, e); }
 
         public override void Close()
         {
-            if (Inner == null)
-            {
-                return;
-            }
             if (Transaction != null)
             {
                 Transaction.Rollback();
             }
-            Inner.Dispose();
-            Inner = null;
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
+            base.Close();
         }
 
         public new OleDbTransaction BeginTransaction()

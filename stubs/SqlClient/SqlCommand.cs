@@ -5,40 +5,17 @@
 // from the column of its name without '@', the return value from the column RETURN_VALUE.
 using System;
 using System.Data.Common;
+using System.Data.Sqlite;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    public sealed class SqlCommand : DbCommand
+    public sealed class SqlCommand : SqliteCommandBase<SqlConnection, SqlDataReader>
     {
-        private string commandText = string.Empty;
-        private SqlConnection connection;
         private readonly SqlParameterCollection parameters = new SqlParameterCollection();
 
         public SqlCommand()
         {
-        }
-
-        public override string CommandText
-        {
-            get { return commandText; }
-            set { commandText = value ?? string.Empty; }
-        }
-
-        public override int CommandTimeout { get; set; } = 30;
-
-        public override CommandType CommandType { get; set; } = CommandType.Text;
-
-        public new SqlConnection Connection
-        {
-            get { return connection; }
-            set { connection = value; }
-        }
-
-        protected override DbConnection DbConnection
-        {
-            get { return connection; }
-            set { connection = (SqlConnection)value; }
         }
 
         public new SqlParameterCollection Parameters
@@ -55,18 +32,6 @@ namespace System.Data.SqlClient
         {
             get { return null; }
             set { }
-        }
-
-        public override bool DesignTimeVisible { get; set; }
-
-        public override UpdateRowSource UpdatedRowSource { get; set; } = UpdateRowSource.Both;
-
-        public override void Cancel()
-        {
-        }
-
-        public override void Prepare()
-        {
         }
 
         protected override DbParameter CreateDbParameter()
@@ -109,54 +74,16 @@ namespace System.Data.SqlClient
             }
         }
 
-        public override object ExecuteScalar()
+        internal override SqlDataReader CreateReader(SqliteDataReader reader, SqliteCommand inner, SqlConnection closeConnection)
         {
-            using (SqlDataReader reader = ExecuteReader())
-            {
-                return reader.Read() ? reader.GetValue(0) : null;
-            }
+            return new SqlDataReader(reader, inner, closeConnection);
         }
 
-        public new SqlDataReader ExecuteReader()
+        internal override void Bind(SqliteCommand inner)
         {
-            return ExecuteReader(CommandBehavior.Default);
-        }
-
-        public new SqlDataReader ExecuteReader(CommandBehavior behavior)
-        {
-            SqliteCommand inner = CreateInner("ExecuteReader");
-            try
-            {
-                SqliteDataReader reader = inner.ExecuteReader(behavior & ~CommandBehavior.CloseConnection);
-                return new SqlDataReader(reader, inner,
-                    (behavior & CommandBehavior.CloseConnection) != 0 ? connection : null);
-            }
-            catch (SqliteException e)
-            {
-                inner.Dispose();
-                throw new SqlException(e.Message, e);
-            }
-        }
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-        {
-            return ExecuteReader(behavior);
-        }
-
-        private SqliteCommand CreateInner(string method)
-        {
-            if (connection == null)
-            {
-                throw new InvalidOperationException(method + ": Connection property has not been initialized.");
-            }
-            if (connection.Inner == null)
-            {
-                throw new InvalidOperationException(method + " requires an open and available Connection. The connection's current state is closed.");
-            }
-            SqliteCommand inner = connection.Inner.CreateCommand();
             inner.CommandText = CommandType == CommandType.StoredProcedure
-                ? StoredProcedures.Text(commandText)
-                : commandText;
+                ? StoredProcedures.Text(CommandText)
+                : CommandText;
             foreach (SqlParameter parameter in parameters)
             {
                 if (parameter.Direction == ParameterDirection.Input || parameter.Direction == ParameterDirection.InputOutput)
@@ -164,7 +91,6 @@ namespace System.Data.SqlClient
                     inner.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.BoundValue()));
                 }
             }
-            return inner;
         }
     }
 }

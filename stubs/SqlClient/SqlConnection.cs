@@ -6,16 +6,14 @@
 // and no database is ever created on open.
 using System;
 using System.Data.Common;
+using System.Data.Sqlite;
 using System.IO;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    public sealed class SqlConnection : DbConnection
+    public sealed class SqlConnection : SqliteConnectionBase
     {
-        private string connectionString = string.Empty;
-        internal SqliteConnection Inner;
-
         public SqlConnection()
         {
         }
@@ -25,18 +23,12 @@ namespace System.Data.SqlClient
             ConnectionString = connectionString;
         }
 
-        public override string ConnectionString
-        {
-            get { return connectionString; }
-            set { connectionString = value ?? string.Empty; }
-        }
-
         public override string DataSource
         {
             get
             {
                 DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
-                builder.ConnectionString = connectionString;
+                builder.ConnectionString = ConnectionString;
                 object value;
                 if (builder.TryGetValue("Server", out value) || builder.TryGetValue("Data Source", out value))
                 {
@@ -46,27 +38,13 @@ namespace System.Data.SqlClient
             }
         }
 
-        public override string Database
-        {
-            get { return string.Empty; }
-        }
-
         public override string ServerVersion
         {
             get { return "08.00.0000"; }
         }
 
-        public override ConnectionState State
+        internal override string FilePath()
         {
-            get { return Inner == null ? ConnectionState.Closed : ConnectionState.Open; }
-        }
-
-        public override void Open()
-        {
-            if (Inner != null)
-            {
-                throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
-            }
             string path = DataSource.Replace('\\', '/').Trim();
             if (path.Length == 0 || !File.Exists(Path.GetFullPath(path)))
             {
@@ -74,33 +52,10 @@ namespace System.Data.SqlClient
                     "A network-related or instance-specific error occurred while establishing a connection to SQL Server. The server '{0}' was not found or was not accessible.",
                     DataSource), null);
             }
-            SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-            builder.DataSource = Path.GetFullPath(path);
-            builder.FailIfMissing = true;
-            SqliteConnection inner = new SqliteConnection(builder.ConnectionString);
-            try
-            {
-                inner.Open();
-            }
-            catch (SqliteException e)
-            {
-                inner.Dispose();
-                throw new SqlException(e.Message, e);
-            }
-            Inner = inner;
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
+            return Path.GetFullPath(path);
         }
 
-        public override void Close()
-        {
-            if (Inner == null)
-            {
-                return;
-            }
-            Inner.Dispose();
-            Inner = null;
-            OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
-        }
+        internal override DbException Error(SqliteException e) { return new SqlException(e.Message, e); }
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {

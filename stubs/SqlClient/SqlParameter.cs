@@ -2,15 +2,13 @@
 // name ("@Name") and converted to its SqlDbType as the server receives it. Output and return-value
 // parameters receive their values after the command runs.
 using System;
-using System.Data.Common;
+using System.Data.Sqlite;
 
 namespace System.Data.SqlClient
 {
-    public sealed class SqlParameter : DbParameter
+    public sealed class SqlParameter : SqliteParameterBase
     {
         private SqlDbType sqlDbType = SqlDbType.NVarChar;
-        private string parameterName = string.Empty;
-        private string sourceColumn = string.Empty;
 
         public SqlParameter()
         {
@@ -60,53 +58,9 @@ namespace System.Data.SqlClient
             }
         }
 
-        public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
-
-        public override bool IsNullable { get; set; }
-
-        public override string ParameterName
-        {
-            get { return parameterName; }
-            set { parameterName = value ?? string.Empty; }
-        }
-
-        public override int Size { get; set; }
-
-        public override string SourceColumn
-        {
-            get { return sourceColumn; }
-            set { sourceColumn = value ?? string.Empty; }
-        }
-
-        public override bool SourceColumnNullMapping { get; set; }
-
-        public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
-
-        public override object Value { get; set; }
-
         public override void ResetDbType()
         {
             sqlDbType = SqlDbType.NVarChar;
-        }
-
-        /// <summary>The value as the engine receives it: converted to the parameter's type.</summary>
-        internal object BoundValue()
-        {
-            object value = Value;
-            if (value == null || value == DBNull.Value)
-            {
-                return DBNull.Value;
-            }
-            switch (DbType)
-            {
-                case DbType.Boolean: return Convert.ToBoolean(value);
-                case DbType.Int32: return Convert.ToInt32(value);
-                case DbType.Int64: return Convert.ToInt64(value);
-                case DbType.Int16: return Convert.ToInt16(value);
-                case DbType.Decimal: return Convert.ToDecimal(value);
-                case DbType.DateTime: return Convert.ToDateTime(value);
-                default: return Convert.ToString(value);
-            }
         }
 
         /// <summary>A value read back from the engine, as the parameter's type holds it.</summary>
