@@ -317,6 +317,9 @@ namespace DevExpress.XtraBars
 				view.Click += delegate { item.RaiseItemClick(); };
 			}
 
+			AppearanceObject look = item.ItemAppearance.Normal;
+			if (look.Font != null && look.Options.UseFont) view.Font = look.Font;
+			if (!look.ForeColor.IsEmpty && look.Options.UseForeColor) view.ForeColor = look.ForeColor;
 			view.Text = item.Caption;
 			view.Enabled = item.Enabled;
 			view.Visible = link.Visible;

@@ -52,7 +52,6 @@ namespace DevExpress.XtraEditors
 
 		public RepositoryItemTextEdit Properties { get { return properties; } }
 		public bool EnterMoveNextControl { get; set; }
-		public object MenuManager { get; set; }
 
 		private string toolTip;
 		public string ToolTip { get { return toolTip; } set { toolTip = value; Tips.Set(this, value); } }
@@ -274,6 +273,7 @@ namespace DevExpress.XtraEditors
 			ToolStripDropDown drop = new ToolStripDropDown();
 			drop.Padding = Padding.Empty;
 			drop.Items.Add(host);
+			cal.DateChanged += delegate(object s, DateRangeEventArgs ev) { DateTime = ev.Start.Date; };
 			cal.DateSelected += delegate(object s, DateRangeEventArgs ev)
 			{
 				DateTime = ev.Start.Date;
@@ -737,7 +737,7 @@ namespace DevExpress.XtraEditors
 
 		public override string Text
 		{
-			get { return caption; }
+			get { return base.Text; }
 			set { caption = value ?? string.Empty; base.Text = showCaption ? caption : string.Empty; }
 		}
 

@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite: the data grid (XtraGrid).
 // GridControl is a DataGridView bound through the form's BindingContext, so the CurrencyManager the code takes
 // with the same (DataSource, DataMember) follows the grid's current row. GridView is the controller that holds
-// the column model and options and applies them to the DataGridView.
+// the column model and options and applies them to the DataGridView. The new-item row and the footer are small
+// controls placed just above and below the grid (Mono's DataGridView cannot add rows to a bound list itself).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,12 +115,12 @@ namespace DevExpress.XtraGrid
 			foreach (GridColumn gc in view.Columns)
 			{
 				DataGridViewColumn c = gc.GridViewColumn;
-				c.DataPropertyName = gc.FieldName;
-				c.Name = gc.Name;
+				if (c.DataPropertyName != (gc.FieldName ?? string.Empty)) c.DataPropertyName = gc.FieldName;
+				if (c.Name != (gc.Name ?? string.Empty)) c.Name = gc.Name;
 				c.HeaderText = gc.Caption ?? gc.FieldName;
-				c.Visible = gc.Visible;
+				if (c.Visible != gc.Visible) c.Visible = gc.Visible;
 				c.FillWeight = Math.Max(1, gc.Width);
-				if (AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) c.Width = Math.Max(5, gc.Width);
+				if (AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None && c.Width != Math.Max(5, gc.Width)) c.Width = Math.Max(5, gc.Width);
 				c.SortMode = gc.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
 				if (!ReadOnly) c.ReadOnly = IsReadOnly(gc);
 				RepositoryItemTextEdit edit = gc.ColumnEdit as RepositoryItemTextEdit;
@@ -138,7 +139,8 @@ namespace DevExpress.XtraGrid
 				int ka = a.Visible ? a.VisibleIndex : int.MaxValue, kb = b.Visible ? b.VisibleIndex : int.MaxValue;
 				return ka != kb ? ka.CompareTo(kb) : order.IndexOf(a).CompareTo(order.IndexOf(b));
 			});
-			for (int i = 0; i < sorted.Count; i++) sorted[i].GridViewColumn.DisplayIndex = i;
+			for (int i = 0; i < sorted.Count; i++)
+				if (sorted[i].GridViewColumn.DisplayIndex != i) sorted[i].GridViewColumn.DisplayIndex = i;
 
 			SyncNewRow();
 			UpdateFooter();
@@ -456,8 +458,16 @@ namespace DevExpress.XtraGrid
 			newRow.RowHeadersWidth = RowHeadersWidth;
 			newRow.RowTemplate.Height = RowTemplate.Height;
 			for (int i = 0; i < Columns.Count && i < newRow.Columns.Count; i++) newRow.Columns[i].Width = Math.Max(5, Columns[i].Width);
-			newRow.HorizontalScrollingOffset = HorizontalScrollingOffset;
+			ScrollNewRow();
 			LayoutDecorations();
+		}
+
+		/// <summary>The new-item row scrolls sideways with the grid (as far as its own width allows).</summary>
+		private void ScrollNewRow()
+		{
+			if (!newRowShown) return;
+			try { newRow.HorizontalScrollingOffset = HorizontalScrollingOffset; }
+			catch (ArgumentOutOfRangeException) { }
 		}
 
 		private int topApplied, bottomApplied;
@@ -569,6 +579,9 @@ namespace DevExpress.XtraGrid
 				TabIndex = grid.TabIndex;
 			}
 
+			/// <summary>The grid places this row; the container's auto-scaling must not move it again.</summary>
+			protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
+
 			protected override void OnEnter(EventArgs e)
 			{
 				grid.newRowFocused = true;
@@ -639,7 +652,7 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnScroll(e);
 			if (footer != null) footer.Invalidate();
-			if (newRow != null && e.ScrollOrientation == ScrollOrientation.HorizontalScroll) newRow.HorizontalScrollingOffset = HorizontalScrollingOffset;
+			if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) ScrollNewRow();
 		}
 
 		protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
@@ -689,6 +702,9 @@ namespace DevExpress.XtraGrid
 				SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
 				BackColor = SystemColors.Control;
 			}
+
+			/// <summary>The grid places the footer; the container's auto-scaling must not move it again.</summary>
+			protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
 
 			protected override void OnPaint(PaintEventArgs e)
 			{
