@@ -89,6 +89,12 @@ namespace RPGT.Tests
 		public void TheServicePackRefusesWhileRPGTHoldsItsMutex()
 		{
 			string zenveVia = new Uri(typeof(ZenveViaForm).Assembly.CodeBase).LocalPath;
+			// The mutex stand-in keeps its lock files in TMPDIR: a folder of this test's own keeps a
+			// copy of RPGT running elsewhere on the machine out of it.
+			string tmpDir = Environment.GetEnvironmentVariable("TMPDIR");
+			Environment.SetEnvironmentVariable("TMPDIR", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName);
+			try
+			{
 			using (ZenveViaForm form = new ZenveViaForm())
 			{
 				MethodInfo checkAppRuning = typeof(ZenveViaForm).GetMethod("CheckAppRuning", Private);
@@ -113,6 +119,11 @@ namespace RPGT.Tests
 					}
 				}
 				Assert.False((bool)checkAppRuning.Invoke(form, null));
+			}
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("TMPDIR", tmpDir);
 			}
 		}
 	}
