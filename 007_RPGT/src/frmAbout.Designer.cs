@@ -16,7 +16,6 @@ namespace RPGT
 		private void InitializeComponent()
 		{
 			this.lblTitle = new DevExpress.XtraEditors.LabelControl();
-			this.lblProgramVersion = new DevExpress.XtraEditors.LabelControl();
 			this.lblDatabaseVersion = new DevExpress.XtraEditors.LabelControl();
 			this.btnOK = new DevExpress.XtraEditors.SimpleButton();
 			this.SuspendLayout();
@@ -26,14 +25,9 @@ namespace RPGT
 			this.lblTitle.Location = new System.Drawing.Point(16, 16);
 			this.lblTitle.Text = "RPGT - Real Property Gains Tax";
 			// 
-			// lblProgramVersion
-			// 
-			this.lblProgramVersion.Location = new System.Drawing.Point(16, 44);
-			this.lblProgramVersion.Text = "";
-			// 
 			// lblDatabaseVersion
 			// 
-			this.lblDatabaseVersion.Location = new System.Drawing.Point(16, 66);
+			this.lblDatabaseVersion.Location = new System.Drawing.Point(16, 44);
 			this.lblDatabaseVersion.Text = "";
 			// 
 			// btnOK
@@ -51,7 +45,6 @@ namespace RPGT
 			this.ClientSize = new System.Drawing.Size(360, 150);
 			this.Controls.Add(this.btnOK);
 			this.Controls.Add(this.lblDatabaseVersion);
-			this.Controls.Add(this.lblProgramVersion);
 			this.Controls.Add(this.lblTitle);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
@@ -64,7 +57,6 @@ namespace RPGT
 		}
 
 		private DevExpress.XtraEditors.LabelControl lblTitle;
-		private DevExpress.XtraEditors.LabelControl lblProgramVersion;
 		private DevExpress.XtraEditors.LabelControl lblDatabaseVersion;
 		private DevExpress.XtraEditors.SimpleButton btnOK;
 	}

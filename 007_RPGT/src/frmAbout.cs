@@ -7,7 +7,7 @@ using RPGT.Common;
 namespace RPGT
 {
 	/// <summary>
-	/// The About box: the program's name and version, and the version of the database it runs on.
+	/// The About box: the program's name and the version of the database it runs on.
 	/// </summary>
 	public partial class frmAbout : XtraForm
 	{
@@ -20,8 +20,6 @@ namespace RPGT
 
 		protected override void OnLoad(EventArgs e)
 		{
-			lblProgramVersion.Text = string.Format("Program version {0}", Application.ProductVersion);
-
 			DsDefault ds = vInfo.Get_Version();
 			// Only one Version row is expected; with none the database version is left blank.
 			if (ds.RPGTVersion.Count == 1)
