@@ -301,6 +301,12 @@ namespace DevExpress.XtraBars
 				{
 					label.AutoSize = false;
 					label.Width = stat.Width;
+					// The width is a minimum: a caption wider in this machine's fonts sizes itself.
+					label.TextChanged += delegate
+					{
+						label.AutoSize = TextRenderer.MeasureText(label.Text, label.Font).Width > stat.Width;
+						if (!label.AutoSize) label.Width = stat.Width;
+					};
 				}
 				label.TextAlign = stat.TextAlignment == StringAlignment.Far ? ContentAlignment.MiddleRight
 					: stat.TextAlignment == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
