@@ -627,6 +627,7 @@ namespace RPGT
 							if(rBuyer.OrderId == maxOrderId)
 							{
 								buyer_personId = rBuyer.PersonId;
+								if(rSeller.OrderId == maxOrderIdSeller) amt2 = amt1;
 							}
 							if(dsSectionB.Section21B.FindByAgreeIdBPersonIdSPersonIdPropertyId(agreeId, rBuyer.PersonId, rSeller.PersonId, rProp.PropertyId) != null)
 								aInfo.Update_Section21B_AmtOnly(agreeId, rProp.PropertyId, rSeller.PersonId, rBuyer.PersonId, amt1, txConnection);
@@ -636,7 +637,7 @@ namespace RPGT
 					}
 					if(rProp.Section21BAmt != sumAmtbyProperty)
 					{
-						amt1 = amt1 + (rProp.Section21BAmt - sumAmtbyProperty);
+						amt1 = amt2 + (rProp.Section21BAmt - sumAmtbyProperty);
 						aInfo.Update_Section21B_AmtOnly(agreeId, rProp.PropertyId, seller_personId, buyer_personId, amt1, txConnection);
 					}
 

@@ -357,7 +357,6 @@ namespace RPGT
             this.txtSection21BAmt.Properties.ShowCloseButton = true;
             this.txtSection21BAmt.Size = new System.Drawing.Size(128, 21);
             this.txtSection21BAmt.TabIndex = 7;
-            this.txtSection21BAmt.EditValueChanged += new System.EventHandler(this.txtSection21BAmt_EditValueChanged);
             // 
             // chkIsAutoSection21B
             // 

@@ -51,10 +51,6 @@ namespace RPGT
         private CurrencyManager cm;
         private AgreementInfo aInfo = new AgreementInfo();
 
-        private int minBuyerOrderId;
-        private decimal totalPortionOfOwnership;
-        private decimal totalPortionOfDisposal;
-
         /// <summary>
         /// Fills the property list and selects the first property. propertyId stays 0 when the
         /// agreement has no properties, and every later loader returns early on 0.
@@ -100,29 +96,16 @@ namespace RPGT
             this.txtSection21BAmt.Properties.ReadOnly = !isAutoSection21B;
         }
 
-        /// <summary>
-        /// Loads the buyers and caches the values the split uses: totalPortionOfOwnership is the
-        /// denominator and minBuyerOrderId marks the buyer who absorbs the rounding remainder.
-        /// </summary>
         private void GetBuyerInfo()
         {
             dsBuyer = new DsAgreement();
             dsBuyer = aInfo.GetRecord_Buyer(agreeId);
-
-            object result = dsBuyer.Buyer.Compute("SUM(PortionOfOwnership)", "AgreeId = " + agreeId.ToString());
-            totalPortionOfOwnership = (result is DBNull) ? 0 : (decimal)result;
-
-            object result2 = dsBuyer.Buyer.Compute("MIN(OrderId)", "AgreeId = " + agreeId.ToString());
-            minBuyerOrderId = (result2 is DBNull) ? 0 : (int)result2;
         }
 
         private void GetSellerInfo()
         {
             dsSeller = new DsAgreement();
             dsSeller = aInfo.GetRecord_Seller(agreeId);
-
-            object result = dsSeller.Seller.Compute("SUM(PortionOfDisposal)", "AgreeId = " + agreeId.ToString());
-            totalPortionOfDisposal = (result is DBNull) ? 0 : (decimal)result;
         }
 
         private void GetDisposalInfo()
@@ -271,10 +254,6 @@ namespace RPGT
             rTextEdit.Name = "TotalAmount";
             rTextEdit.Mask.UseMaskAsDisplayFormat = true;
             rTextEdit.ReadOnly = !isAutoAportionDisposal;
-            if (isAutoAportionDisposal)
-            {
-                rTextEdit.EditValueChanged += new System.EventHandler(this.rTextEditTotalAmt_EditValueChanged);
-            }
 
             foreach (DsAgreement.BuyerRow dr in dsBuyer.Buyer)
             {
@@ -402,60 +381,6 @@ namespace RPGT
         }
 
         /// <summary>
-        /// Auto apportion. Each buyer's share of the total is rounded to whole units, and any
-        /// rounding remainder goes to the buyer with the lowest OrderId so the shares add up to the
-        /// total, as GlobalFunction.Recalculate_DisposalPrice does.
-        /// </summary>
-        private void rTextEditTotalAmt_EditValueChanged(object sender, EventArgs e)
-        {
-            decimal portionOfOwnership = 0;
-
-            decimal TotalAmount = 0;
-            decimal amount = 0;
-            decimal XTotalAmount = 0;
-
-            int minpersonId = 0;
-            decimal XminAmount = 0;
-            try
-            {
-                TotalAmount = Convert.ToDecimal(this.gridControl1.FocusedView.ActiveEditor.Text);
-            }
-            catch
-            {
-                TotalAmount = 0;
-            }
-
-            DevExpress.XtraGrid.Views.Grid.GridView gView = this.gridControl1.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
-
-            foreach (DsAgreement.BuyerRow dr in dsBuyer.Buyer)
-            {
-                portionOfOwnership = dr.PortionOfOwnership;
-
-                try
-                {
-                    amount = Math.Round((TotalAmount * portionOfOwnership) / totalPortionOfOwnership, 0);
-                }
-                catch
-                {
-                    amount = 0;
-                }
-                XTotalAmount = XTotalAmount + amount;
-
-                if (dr.OrderId == minBuyerOrderId)
-                {
-                    minpersonId = dr.PersonId;
-                    XminAmount = amount;
-                }
-                gView.SetRowCellValue(gView.FocusedRowHandle, gView.Columns[dr.PersonId.ToString()], amount.ToString());
-            }
-            if (TotalAmount != XTotalAmount)
-            {
-                amount = XminAmount + (TotalAmount - XTotalAmount);
-                gView.SetRowCellValue(gView.FocusedRowHandle, gView.Columns[minpersonId.ToString()], amount.ToString());
-            }
-        }
-
-        /// <summary>
         /// Builds the Section 21B grid: one row per seller/buyer pair with its stored amount and
         /// receipt number (0 and blank for a pair not stored yet).
         /// </summary>
@@ -502,66 +427,6 @@ namespace RPGT
 
             gridControl2.DataSource = dsSection21BvirInfo;
             gridControl2.DataMember = "Section21BInfo";
-        }
-
-        /// <summary>
-        /// Auto Section 21B: each pair gets the total times the seller's share of the disposal
-        /// portions times the buyer's share of the ownership portions, rounded to 2 places. The
-        /// rounding remainder goes to the last pair, as frmMain's recalculation does.
-        /// </summary>
-        private void Aportion_Section21B(decimal section21BAmt)
-        {
-            decimal amount = 0;
-            decimal XTotalAmount = 0;
-            DataRow lastRow = null;
-
-            foreach (DataRow dr in dsSection21BvirInfo.Tables["Section21BInfo"].Rows)
-            {
-                DsAgreement.SellerRow sellerRow = FindSeller(Convert.ToInt32(dr["SPersonId"]));
-                DsAgreement.BuyerRow buyerRow = FindBuyer(Convert.ToInt32(dr["BPersonId"]));
-
-                try
-                {
-                    amount = Math.Round(section21BAmt * (sellerRow.PortionOfDisposal / totalPortionOfDisposal) * (buyerRow.PortionOfOwnership / totalPortionOfOwnership), 2);
-                }
-                catch
-                {
-                    amount = 0;
-                }
-                XTotalAmount = XTotalAmount + amount;
-                dr["Amt"] = amount;
-                lastRow = dr;
-            }
-            if (lastRow != null && section21BAmt != XTotalAmount)
-            {
-                lastRow["Amt"] = amount + (section21BAmt - XTotalAmount);
-            }
-        }
-
-        private DsAgreement.SellerRow FindSeller(int personId)
-        {
-            foreach (DsAgreement.SellerRow r in dsSeller.Seller)
-            {
-                if (r.PersonId == personId) return r;
-            }
-            return null;
-        }
-
-        private DsAgreement.BuyerRow FindBuyer(int personId)
-        {
-            foreach (DsAgreement.BuyerRow r in dsBuyer.Buyer)
-            {
-                if (r.PersonId == personId) return r;
-            }
-            return null;
-        }
-
-        private void txtSection21BAmt_EditValueChanged(object sender, EventArgs e)
-        {
-            if (isFirstLoad) return;
-            if (!isAutoSection21B) return;
-
-            Aportion_Section21B(this.txtSection21BAmt.Value);
         }
 
         /// <summary>
@@ -791,7 +656,9 @@ namespace RPGT
         /// Writes both tabs back to the database for the current property. The disposal lines are
         /// deleted and re-inserted in full; the Section 21B pairs are updated or added, and stored
         /// pairs that no longer belong to the agreement are deleted. The property's Section 21B
-        /// fields are written too and copied to the main window's property rows.
+        /// fields are written too. GlobalFunction.Recalculate_DisposalPrice then splits the auto
+        /// totals (lines by buyer portion, Section 21B by seller/buyer pair) or totals the manual
+        /// amounts; the property and both tabs are reloaded and copied to the main window's rows.
         /// </summary>
         private void SaveRecord(bool haveQuestion)
         {
@@ -905,8 +772,15 @@ namespace RPGT
                     con.Close();
                 }
 
-                GetSection21BInfo();
-                Update_PropertyRows(section21BDate);
+                GlobalFunction.Recalculate_DisposalPrice(agreeId);
+
+                dsProperty.Merge(aInfo.GetRecord_Property_for_Pricing(agreeId, isShare).Property2);
+                DsAgreement.Property2Row p2Row = dsProperty.Property2.FindByPropertyId(propertyId);
+                isFirstLoad = true;
+                LoadPropertyInfo(p2Row);
+                ReloadProperty();
+                isFirstLoad = false;
+                Update_PropertyRows(p2Row);
 
                 string m_PropertyName = this.cbPropertyId.Text;
 
@@ -915,42 +789,27 @@ namespace RPGT
         }
 
         /// <summary>
-        /// Copies the saved split modes and Section 21B fields into this form's property list and
-        /// into the main window's property rows, so neither needs a reload.
+        /// Copies the saved split modes and Section 21B fields into the main window's property
+        /// rows, so it needs no reload.
         /// </summary>
-        private void Update_PropertyRows(DateTime section21BDate)
+        private void Update_PropertyRows(DsAgreement.Property2Row p2Row)
         {
-            DsAgreement.Property2Row p2Row = dsProperty.Property2.FindByPropertyId(propertyId);
-            if (p2Row != null)
-            {
-                p2Row.IsAutoAportionDisposal = isAutoAportionDisposal;
-                p2Row.IsAutoSection21B = isAutoSection21B;
-                p2Row.SystemPercent = this.txtSystemPercent.Value;
-                if (section21BDate == DateTime.MinValue)
-                    p2Row.SetSection21BDateNull();
-                else
-                    p2Row.Section21BDate = section21BDate;
-                p2Row.CashPaymentAmt = this.txtCashPaymentAmt.Value;
-                p2Row.Section21BAmt = this.txtSection21BAmt.Value;
-                p2Row.Section21BShowInForm = this.chkSection21BShowInForm.Checked;
-            }
-
             if (dsProperty_FromMain == null) return;
 
             foreach (DsAgreement.PropertyRow r in dsProperty_FromMain.Property)
             {
                 if (r.RowState != DataRowState.Deleted && r.PropertyId == propertyId)
                 {
-                    r.IsAutoAportionDisposal = isAutoAportionDisposal;
-                    r.IsAutoSection21B = isAutoSection21B;
-                    r.SystemPercent = this.txtSystemPercent.Value;
-                    if (section21BDate == DateTime.MinValue)
+                    r.IsAutoAportionDisposal = p2Row.IsAutoAportionDisposal;
+                    r.IsAutoSection21B = p2Row.IsAutoSection21B;
+                    r.SystemPercent = p2Row.SystemPercent;
+                    if (p2Row.IsSection21BDateNull())
                         r.SetSection21BDateNull();
                     else
-                        r.Section21BDate = section21BDate;
-                    r.CashPaymentAmt = this.txtCashPaymentAmt.Value;
-                    r.Section21BAmt = this.txtSection21BAmt.Value;
-                    r.Section21BShowInForm = this.chkSection21BShowInForm.Checked;
+                        r.Section21BDate = p2Row.Section21BDate;
+                    r.CashPaymentAmt = p2Row.CashPaymentAmt;
+                    r.Section21BAmt = p2Row.Section21BAmt;
+                    r.Section21BShowInForm = p2Row.Section21BShowInForm;
                     break;
                 }
             }
@@ -1013,10 +872,8 @@ namespace RPGT
         }
 
         /// <summary>
-        /// Switches the disposal split of the current property between auto and manual. Going to
-        /// auto, every line's total is split over the buyers again; going to manual, the buyers'
-        /// amounts stay and the totals already equal their sum. The form is then saved (which
-        /// stores the mode) and reloaded in the new layout.
+        /// Switches the disposal split of the current property between auto and manual. The save
+        /// stores the mode, splits or totals the lines accordingly and reloads the new layout.
         /// </summary>
         private void chkIsAutoAportion_CheckedChanged(object sender, EventArgs e)
         {
@@ -1027,61 +884,13 @@ namespace RPGT
                 return;
 
             isAutoAportionDisposal = !isAutoAportionDisposal;
-            if (isAutoAportionDisposal)
-            {
-                foreach (DataRow dr in dsDisposalvirInfo.Tables["DisposalInfo"].Rows)
-                {
-                    if (dr.RowState != DataRowState.Deleted)
-                        Aportion_DisposalRow(dr);
-                }
-            }
             SaveRecord(false);
-
-            isFirstLoad = true;
-            ReloadProperty();
-            isFirstLoad = false;
-        }
-
-        /// <summary>
-        /// Same split as rTextEditTotalAmt_EditValueChanged, for a whole in-memory line.
-        /// </summary>
-        private void Aportion_DisposalRow(DataRow dr)
-        {
-            decimal TotalAmount = Convert.ToDecimal(dr["TotalAmt"]);
-            decimal amount = 0;
-            decimal XTotalAmount = 0;
-            int minpersonId = 0;
-            decimal XminAmount = 0;
-
-            foreach (DsAgreement.BuyerRow rBuyer in dsBuyer.Buyer)
-            {
-                try
-                {
-                    amount = Math.Round((TotalAmount * rBuyer.PortionOfOwnership) / totalPortionOfOwnership, 0);
-                }
-                catch
-                {
-                    amount = 0;
-                }
-                XTotalAmount = XTotalAmount + amount;
-
-                if (rBuyer.OrderId == minBuyerOrderId)
-                {
-                    minpersonId = rBuyer.PersonId;
-                    XminAmount = amount;
-                }
-                dr[rBuyer.PersonId.ToString()] = amount;
-            }
-            if (TotalAmount != XTotalAmount && minpersonId != 0)
-            {
-                dr[minpersonId.ToString()] = XminAmount + (TotalAmount - XTotalAmount);
-            }
         }
 
         /// <summary>
         /// Switches the Section 21B split of the current property between auto (the total is split
         /// over the seller/buyer pairs) and manual (the total is the sum of the pairs). The new
-        /// mode is stored at once, then the pairs are saved.
+        /// mode is stored at once, then the save splits or totals the pairs.
         /// </summary>
         private void chkIsAutoSection21B_CheckedChanged(object sender, EventArgs e)
         {
@@ -1093,14 +902,6 @@ namespace RPGT
 
             isAutoSection21B = !isAutoSection21B;
             aInfo.Update_Property_IsAutoSection21B(agreeId, propertyId, isAutoSection21B);
-            if (isAutoSection21B)
-            {
-                Aportion_Section21B(this.txtSection21BAmt.Value);
-            }
-            this.txtSection21BAmt.Properties.ReadOnly = !isAutoSection21B;
-            this.colAmt.OptionsColumn.AllowEdit = !isAutoSection21B;
-            this.colAmt.OptionsColumn.AllowFocus = !isAutoSection21B;
-
             SaveRecord(false);
         }
 

@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid
 		private GridFooter footer;
 		private NewItemRow newRow;
 		private bool newRowFocused;
+		private DataView sortedList;
 
 		public GridControl()
 		{
@@ -177,11 +178,32 @@ namespace DevExpress.XtraGrid
 			}
 			string sort = string.Join(", ", parts.ToArray());
 			if (dv.Sort != sort) dv.Sort = sort;
+			if (sortedList != dv)
+			{
+				if (sortedList != null) sortedList.ListChanged -= OnSortedListChanged;
+				sortedList = dv;
+				dv.ListChanged += OnSortedListChanged;
+			}
+		}
+
+		/// <summary>
+		/// A row whose sort value changes moves in the list; the current row keeps its place the way .NET's
+		/// CurrencyManager keeps it (the focused row stays on its record), which Mono's leaves undone.
+		/// </summary>
+		private void OnSortedListChanged(object sender, ListChangedEventArgs e)
+		{
+			CurrencyManager cm = Manager;
+			if (e.ListChangedType != ListChangedType.ItemMoved || cm == null || cm.List != sender) return;
+			if (cm.Position == e.OldIndex) cm.Position = e.NewIndex;
+			else if (cm.Position == e.NewIndex) cm.Position = e.OldIndex;
 		}
 
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			base.OnDataSourceChanged(e);
+			// Column editors set up after their column's last change (e.g. the last column's mask) take effect here.
+			GridView view = View;
+			if (view != null && !view.Initializing) Sync(view);
 			ApplySort();
 			UpdateFooter();
 		}
