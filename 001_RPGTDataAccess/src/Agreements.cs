@@ -94,6 +94,10 @@ namespace RPGT.DataAccess
                 NewCommand("DELETE FROM Personal WHERE AgreeId = ? AND PersonId = ? AND IsSeller = ?", agreeId, personId, false)) == 1;
         }
 
+        /// <summary>
+        /// frmBuyer doubles single quotes in the name, reference no, addresses and nominee name for a
+        /// quoted literal; the values go in as parameters here, so they are undone.
+        /// </summary>
         public bool AddNew_Buyer(int agreeId, int personId, bool isSeller, int orderId, bool isPerson, string name, string referenceNo, int taxType, string taxRefNo, int useCardId, string cardNo, string email, string oldICNo, DateTime dateOfBirth,
             string telNo0, string telNo1, bool isMalaysiaCitizen, bool isPermanentResident, string corAddress, string corPostCode, string corTown, string corState, bool haveNominee, string nomineeName, int norTaxType,
             string norTaxRefNo, int norUseCardId, string norCardNo, string norEmail, bool norIsMalaysiaCitizen, bool norIsPermanentResident, string norOldICNo, DateTime norDateOfBirth,
@@ -101,10 +105,10 @@ namespace RPGT.DataAccess
             decimal portionOfOwnership, int pownershipType, string pownershipDesc, decimal portionOfDisposal, int pdisposalType, string pdisposalDesc, string typeOfPayment, bool isTaxExemption)
         {
             return Execute(null, NewCommand(InsertSql("Personal", Concat(new string[] { "AgreeId", "PersonId", "IsSeller", "OrderId" }, personColumns, buyerColumns)),
-                agreeId, personId, isSeller, orderId, isPerson, name, referenceNo, taxType, taxRefNo, useCardId, cardNo, email, oldICNo, dateOfBirth,
-                telNo0, telNo1, isMalaysiaCitizen, isPermanentResident, corAddress, corPostCode, corTown, corState, haveNominee, nomineeName, norTaxType,
+                agreeId, personId, isSeller, orderId, isPerson, name.Replace("''", "'"), referenceNo.Replace("''", "'"), taxType, taxRefNo, useCardId, cardNo, email, oldICNo, dateOfBirth,
+                telNo0, telNo1, isMalaysiaCitizen, isPermanentResident, corAddress.Replace("''", "'"), corPostCode, corTown, corState, haveNominee, nomineeName.Replace("''", "'"), norTaxType,
                 norTaxRefNo, norUseCardId, norCardNo, norEmail, norIsMalaysiaCitizen, norIsPermanentResident, norOldICNo, norDateOfBirth,
-                norTelNo0, norTelNo1, norCorAddress, norCorPostCode, norCorTown, norCorState, relationshipId, relationshipDesc, acquiredDate,
+                norTelNo0, norTelNo1, norCorAddress.Replace("''", "'"), norCorPostCode, norCorTown, norCorState, relationshipId, relationshipDesc, acquiredDate,
                 portionOfOwnership, pownershipType, pownershipDesc, portionOfDisposal, pdisposalType, pdisposalDesc, typeOfPayment, isTaxExemption)) == 1;
         }
 
@@ -188,6 +192,10 @@ namespace RPGT.DataAccess
                 NewCommand("DELETE FROM Personal WHERE AgreeId = ? AND PersonId = ? AND IsSeller = ?", agreeId, personId, true)) == 1;
         }
 
+        /// <summary>
+        /// frmSeller doubles single quotes in the name, reference no, addresses, nominee name and exemption words for a
+        /// quoted literal; the values go in as parameters here, so they are undone.
+        /// </summary>
         public bool AddNew_Seller(int agreeId, int personId, bool isSeller, int orderId, bool isPerson, string name, string referenceNo, int taxType, string taxRefNo, int useCardId, string cardNo, string email, string oldICNo, DateTime dateOfBirth,
             string telNo0, string telNo1, bool isMalaysiaCitizen, bool isPermanentResident, string corAddress, string corPostCode, string corTown, string corState, bool haveNominee, string nomineeName, int norTaxType,
             string norTaxRefNo, int norUseCardId, string norCardNo, string norEmail, bool norIsMalaysiaCitizen, bool norIsPermanentResident, string norOldICNo, DateTime norDateOfBirth,
@@ -196,12 +204,12 @@ namespace RPGT.DataAccess
             bool isTaxExemption, int taxExemptionId, string taxExemptionWord, decimal unabsorbLosses, decimal taxRelief, bool claimInputTax, string gstRegisterNo)
         {
             return Execute(null, NewCommand(InsertSql("Personal", Concat(new string[] { "AgreeId", "PersonId", "IsSeller", "OrderId" }, personColumns, sellerColumns)),
-                agreeId, personId, isSeller, orderId, isPerson, name, referenceNo, taxType, taxRefNo, useCardId, cardNo, email, oldICNo, dateOfBirth,
-                telNo0, telNo1, isMalaysiaCitizen, isPermanentResident, corAddress, corPostCode, corTown, corState, haveNominee, nomineeName, norTaxType,
+                agreeId, personId, isSeller, orderId, isPerson, name.Replace("''", "'"), referenceNo.Replace("''", "'"), taxType, taxRefNo, useCardId, cardNo, email, oldICNo, dateOfBirth,
+                telNo0, telNo1, isMalaysiaCitizen, isPermanentResident, corAddress.Replace("''", "'"), corPostCode, corTown, corState, haveNominee, nomineeName.Replace("''", "'"), norTaxType,
                 norTaxRefNo, norUseCardId, norCardNo, norEmail, norIsMalaysiaCitizen, norIsPermanentResident, norOldICNo, norDateOfBirth,
-                norTelNo0, norTelNo1, norCorAddress, norCorPostCode, norCorTown, norCorState, relationshipId, relationshipDesc, acquiredDate,
+                norTelNo0, norTelNo1, norCorAddress.Replace("''", "'"), norCorPostCode, norCorTown, norCorState, relationshipId, relationshipDesc, acquiredDate,
                 portionOfOwnership, pownershipType, pownershipDesc, portionOfDisposal, pdisposalType, pdisposalDesc,
-                isTaxExemption, taxExemptionId, taxExemptionWord, unabsorbLosses, taxRelief, claimInputTax, gstRegisterNo)) == 1;
+                isTaxExemption, taxExemptionId, taxExemptionWord.Replace("''", "'"), unabsorbLosses, taxRelief, claimInputTax, gstRegisterNo)) == 1;
         }
 
         public bool Update_Seller(int agreeId, int personId, bool isSeller, bool isPerson, string name, string referenceNo, int taxType, string taxRefNo, int useCardId, string cardNo, string email, string oldICNo, DateTime dateOfBirth,

@@ -713,7 +713,7 @@ namespace RPGT
                             {
                                 TotalAmt = 0;
                             }
-                            aInfo.AddNew_Disposal(agreeId, propertyId, disposalId, disposalDesc.Replace("'", "''"), TotalAmt, con);
+                            aInfo.AddNew_Disposal(agreeId, propertyId, disposalId, disposalDesc, TotalAmt, con);
 
                             foreach (DataColumn dcDisposal in dsDisposalvirInfo.Tables["DisposalInfo"].Columns)
                             {
