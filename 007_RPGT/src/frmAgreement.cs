@@ -152,7 +152,7 @@ namespace RPGT
 
 		private void btnDelete_Click(object sender, EventArgs e)
 		{
-			if (MessageBox.Show(string.Format("Delete this Agreement [{0}]?", this.dsAgree.Agreement[0].AgreementNo), "Superior RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+			if (MessageBox.Show(string.Format("Delete this Agreement [{0}]?", this.dsAgree.Agreement[0].AgreementNo), "RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				return;
 			if (ValidTrackId() == false)
 				return;

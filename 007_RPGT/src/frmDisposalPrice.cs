@@ -679,7 +679,7 @@ namespace RPGT
 
             if (haveQuestion)
             {
-                if (MessageBox.Show("Save Record ?", "Superior RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                if (MessageBox.Show("Save Record ?", "RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     return;
                 }
@@ -848,14 +848,14 @@ namespace RPGT
         {
             if (e.ErrorText.Contains("Column 'DisposalDesc' is constrained to be unique."))
             {
-                MessageBox.Show("Description is Duplicate", "Superior RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Description is Duplicate", "RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.ExceptionMode = ExceptionMode.Ignore;
             }
             else
             {
                 if (e.ErrorText.Contains("Column 'DisposalDesc' does not allow nulls."))
                 {
-                    MessageBox.Show("Description is Blank", "Superior RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Description is Blank", "RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.ExceptionMode = ExceptionMode.Ignore;
                 }
             }
@@ -912,7 +912,7 @@ namespace RPGT
         private bool ConfirmChangeMode(CheckEdit chk, bool oldValue, string question)
         {
             if (!ValidEntry() ||
-                MessageBox.Show(question, "Superior RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                MessageBox.Show(question, "RPGT", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {
                 isFirstLoad = true;
                 chk.Checked = oldValue;

@@ -29,7 +29,7 @@ namespace RPGT
 			this.lblTitle.Name = "lblTitle";
 			this.lblTitle.Size = new System.Drawing.Size(182, 33);
 			this.lblTitle.TabIndex = 0;
-			this.lblTitle.Text = "Superior RPGT";
+			this.lblTitle.Text = "RPGT";
 			this.lblTitle.Click += new System.EventHandler(this.frmFlash2_Click);
 			// 
 			// lblSubTitle

@@ -29,7 +29,7 @@ namespace RPGT
 			this.lblTitle.Name = "lblTitle";
 			this.lblTitle.Size = new System.Drawing.Size(134, 23);
 			this.lblTitle.TabIndex = 2;
-			this.lblTitle.Text = "Superior RPGT";
+			this.lblTitle.Text = "RPGT";
 			// 
 			// lblMessage
 			// 

@@ -50,7 +50,7 @@ namespace RPGT
             {
                 if (dSelected == Selection.SuperiorTaxComp_Connection)
                 {
-                    ShowStep("Connecting to Superior TaxComp ...", 0, 1);
+                    ShowStep("Connecting to TaxComp ...", 0, 1);
                     try
                     {
                         connectionPass = new SuperiorTaxCompInfo().Test_Connection();
@@ -99,7 +99,7 @@ namespace RPGT
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Superior RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "RPGT", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.DialogResult = DialogResult.Cancel;
                 return false;
             }

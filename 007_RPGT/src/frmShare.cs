@@ -147,7 +147,7 @@ namespace RPGT
 			{
 				errorProvider1.SetError(this.dtDisposalDate, "Current Tax year not subscribe. Pls contact us for renewal the license.");
 				MessageBox.Show("Current Tax year not subscribe. Pls contact us for renewal the license.",
-										 "Superior RPGT",
+										 "RPGT",
 										 MessageBoxButtons.OK,
 										 MessageBoxIcon.Asterisk);
 				return false;

@@ -31,7 +31,7 @@ namespace ZenveVia
             this.txtTerms.Size = new System.Drawing.Size(436, 150);
             this.txtTerms.TabIndex = 2;
             this.txtTerms.TabStop = false;
-            this.txtTerms.Text = "This service pack replaces the program files of the installed Superior RPGT and upgrades its database (Database\\RPGT.mdb) to version 2024.1.\r\n\r\nThe upgrade cannot be undone. Make a copy of the database before you go on.\r\n\r\nClick Agree to continue, or Cancel to stop without changing anything.";
+            this.txtTerms.Text = "This service pack replaces the program files of the installed RPGT and upgrades its database (Database\\RPGT.mdb) to version 2024.1.\r\n\r\nThe upgrade cannot be undone. Make a copy of the database before you go on.\r\n\r\nClick Agree to continue, or Cancel to stop without changing anything.";
             // 
             // btnAgree
             // 
@@ -73,7 +73,7 @@ namespace ZenveVia
             this.Name = "frmAgree";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Superior RPGT Service Pack";
+            this.Text = "RPGT Service Pack";
             this.ResumeLayout(false);
             this.PerformLayout();
 
