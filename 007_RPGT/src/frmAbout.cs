@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RPGT.BusinessFacade;
 using RPGT.Common;

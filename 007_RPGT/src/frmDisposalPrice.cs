@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
@@ -7,10 +6,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 
 using RPGT.Common;
@@ -455,9 +450,7 @@ namespace RPGT
                 if (i == gView.FocusedRowHandle) continue;
                 total = total + Convert.ToDecimal(dt.Rows[i]["Amt"]);
             }
-            isFirstLoad = true;
             this.txtSection21BAmt.Value = total + amount;
-            isFirstLoad = false;
         }
 
         public frmDisposalPrice()
@@ -889,8 +882,8 @@ namespace RPGT
 
         /// <summary>
         /// Switches the Section 21B split of the current property between auto (the total is split
-        /// over the seller/buyer pairs) and manual (the total is the sum of the pairs). The new
-        /// mode is stored at once, then the save splits or totals the pairs.
+        /// over the seller/buyer pairs) and manual (the total is the sum of the pairs). The save
+        /// stores the new mode and splits or totals the pairs.
         /// </summary>
         private void chkIsAutoSection21B_CheckedChanged(object sender, EventArgs e)
         {
@@ -901,7 +894,6 @@ namespace RPGT
                 return;
 
             isAutoSection21B = !isAutoSection21B;
-            aInfo.Update_Property_IsAutoSection21B(agreeId, propertyId, isAutoSection21B);
             SaveRecord(false);
         }
 

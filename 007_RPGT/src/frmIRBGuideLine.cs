@@ -1,4 +1,3 @@
-using System;
 using DevExpress.XtraEditors;
 
 namespace RPGT

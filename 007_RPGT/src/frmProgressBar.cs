@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
-
 using RPGT.Common;
 using RPGT.BusinessFacade;
 

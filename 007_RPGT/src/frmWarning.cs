@@ -1,8 +1,5 @@
 using System;
-using System.Windows.Forms;
 using Microsoft.Win32;
-
-using DevExpress.XtraEditors;
 
 namespace RPGT
 {

@@ -1,7 +1,5 @@
 using System;
 
-using DevExpress.XtraEditors;
-
 namespace RPGT
 {
     /// <summary>

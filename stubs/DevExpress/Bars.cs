@@ -12,15 +12,15 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-	public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-	public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-	public enum BarStaticItemSize { None, Content, Spring }
+	public enum BarDockStyle { None, Top, Bottom }
+	public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph }
+	public enum BarStaticItemSize { None, Content }
 
 	[Flags]
-	public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4, KeyTip = 8 }
+	public enum BarLinkUserDefines { None = 0, PaintStyle = 2 }
 
 	[Flags]
-	public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
+	public enum BarCanDockStyle { None = 0, Bottom = 16 }
 
 	public class ItemClickEventArgs : EventArgs
 	{
@@ -206,15 +206,11 @@ namespace DevExpress.XtraBars
 
 		private bool built;
 
-		public BarManager()
+		public BarManager(IContainer container)
 		{
 			Bars = new Bars();
 			Items = new BarItems();
 			DockControls = new BarDockControls();
-		}
-
-		public BarManager(IContainer container) : this()
-		{
 			if (container != null) container.Add(this);
 		}
 

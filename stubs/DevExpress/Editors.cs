@@ -13,8 +13,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-	public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-	public enum RadioItemHorzAlignment { Center, Near, Far }
+	public enum ImageLocation { Default, MiddleLeft }
+	public enum RadioItemHorzAlignment { Center, Near }
 
 	public class FormIconOptions
 	{
@@ -33,6 +33,18 @@ namespace DevExpress.XtraEditors
 
 		public AppearanceObject Appearance { get; private set; }
 		public FormIconOptions IconOptions { get; private set; }
+	}
+
+	/// <summary>EnterMoveNextControl: Enter is swallowed and the focus moves to the next control.</summary>
+	internal static class EnterKey
+	{
+		internal static void MoveNext(Control c, KeyEventArgs e, bool forward)
+		{
+			e.SuppressKeyPress = true;
+			e.Handled = true;
+			Form f = c.FindForm();
+			if (f != null) f.SelectNextControl(c, forward, true, true, true);
+		}
 	}
 
 	/// <summary>Single-line editor over a TextBox: Text is the value; Properties.MaxLength/Mask restrict the input.</summary>
@@ -92,7 +104,7 @@ namespace DevExpress.XtraEditors
 			if (Focused && !AcceptsInput(text)) { Revert(text); return; }
 			if (EditValueChanging != null)
 			{
-				ChangingEventArgs args = new ChangingEventArgs(ValueOf(lastText), ValueOf(text));
+				ChangingEventArgs args = new ChangingEventArgs(ValueOf(text));
 				EditValueChanging(this, args);
 				if (args.Cancel) { Revert(text); return; }
 			}
@@ -112,14 +124,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !(Multiline && AcceptsReturn))
-			{
-				e.SuppressKeyPress = true;
-				e.Handled = true;
-				Form f = FindForm();
-				if (f != null) f.SelectNextControl(this, !e.Shift, true, true, true);
-				return;
-			}
+			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !(Multiline && AcceptsReturn)) { EnterKey.MoveNext(this, e, !e.Shift); return; }
 			base.OnKeyDown(e);
 		}
 
@@ -345,14 +350,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !DroppedDown)
-			{
-				e.SuppressKeyPress = true;
-				e.Handled = true;
-				Form f = FindForm();
-				if (f != null) f.SelectNextControl(this, true, true, true, true);
-				return;
-			}
+			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !DroppedDown) { EnterKey.MoveNext(this, e, true); return; }
 			base.OnKeyDown(e);
 		}
 	}
@@ -478,14 +476,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !DroppedDown)
-			{
-				e.SuppressKeyPress = true;
-				e.Handled = true;
-				Form f = FindForm();
-				if (f != null) f.SelectNextControl(this, true, true, true, true);
-				return;
-			}
+			if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !DroppedDown) { EnterKey.MoveNext(this, e, true); return; }
 			base.OnKeyDown(e);
 		}
 	}
@@ -521,7 +512,7 @@ namespace DevExpress.XtraEditors
 				if (value == base.Checked) return;
 				if (EditValueChanging != null)
 				{
-					ChangingEventArgs args = new ChangingEventArgs(base.Checked, value);
+					ChangingEventArgs args = new ChangingEventArgs(value);
 					EditValueChanging(this, args);
 					if (args.Cancel) return;
 				}

@@ -22,7 +22,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-	public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+	public enum ColumnSortMode { Default, Value }
 
 	public class ViewRepositoryCollection : List<BaseView>
 	{
@@ -812,8 +812,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-	public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-	public enum NewItemRowPosition { None, Top, Bottom }
+	public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+	public enum NewItemRowPosition { None, Top }
 
 	/// <summary>Base of the option groups: a change re-applies the view to its grid.</summary>
 	public class ViewOptionsBase

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
 	public enum DefaultBoolean { True, False, Default }
-	public enum HorzAlignment { Default, Near, Center, Far }
-	public enum VertAlignment { Default, Top, Center, Bottom }
-	public enum FormatType { None, Numeric, DateTime, Custom }
+	public enum HorzAlignment { Default, Center }
+	public enum VertAlignment { Default, Center }
+	public enum FormatType { None }
 
 	public class AppearanceOptions
 	{
@@ -108,7 +108,7 @@ namespace DevExpress.Utils
 namespace DevExpress.Data
 {
 	public enum ColumnSortOrder { None, Ascending, Descending }
-	public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+	public enum SummaryItemType { Sum, Custom, None }
 }
 
 namespace DevExpress.Data.Filtering

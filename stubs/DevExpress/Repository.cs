@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-	public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Simple, Regular }
+	public enum MaskType { None, Numeric, DateTimeAdvancingCaret, RegEx }
 
 	public class MaskProperties
 	{
@@ -50,16 +50,15 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-	public enum ButtonPredefines { Glyph, Combo, DropDown, Ellipsis, Close, OK }
-	public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-	public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+	public enum ButtonPredefines { Glyph, Combo }
+	public enum BorderStyles { Default, NoBorder, Simple, Flat }
+	public enum TextEditStyles { Standard, DisableTextEditor }
 	public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
 
 	public class EditorButton
 	{
 		public EditorButton() { }
-		public EditorButton(ButtonPredefines kind) { Kind = kind; }
-		public ButtonPredefines Kind { get; set; }
+		public EditorButton(ButtonPredefines kind) { }
 	}
 
 	public class EditorButtonCollection : List<EditorButton>
@@ -126,8 +125,7 @@ namespace DevExpress.XtraEditors.Controls
 
 	public class ChangingEventArgs : CancelEventArgs
 	{
-		public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-		public object OldValue { get; private set; }
+		public ChangingEventArgs(object newValue) { NewValue = newValue; }
 		public object NewValue { get; private set; }
 	}
 

@@ -66,13 +66,13 @@ namespace Stimulsoft.Report.Components
 	}
 
 	[Flags]
-	public enum StiRestrictions { None = 0, AllowMove = 1, AllowResize = 2, AllowSelect = 4, AllowChange = 8, AllowDelete = 16, All = 31 }
+	public enum StiRestrictions { None = 0, AllowMove = 1, AllowResize = 2, AllowSelect = 4, AllowChange = 8 }
 
-	public enum StiDockStyle { None, Left, Right, Top, Bottom, Fill }
+	public enum StiDockStyle { None, Fill }
 
-	public enum StiSystemTextType { None, Expression, DataColumn, SystemVariables, Totals, AutomaticValue }
+	public enum StiSystemTextType { None, Expression, DataColumn, SystemVariables, AutomaticValue }
 
-	public enum StiTextQuality { Standard, Typographic, Wysiwyg }
+	public enum StiTextQuality { Standard, Typographic }
 
 	[Flags]
 	public enum StiConditionPermissions

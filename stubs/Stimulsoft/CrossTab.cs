@@ -8,7 +8,7 @@ using Stimulsoft.Report.Events;
 
 namespace Stimulsoft.Report.CrossTab.Core
 {
-	public enum StiSortType { ByValue, ByDisplayValue, None }
+	public enum StiSortType { ByValue, None }
 }
 
 namespace Stimulsoft.Report.CrossTab

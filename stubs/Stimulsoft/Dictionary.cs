@@ -7,9 +7,9 @@ using System.Data;
 
 namespace Stimulsoft.Report.Dictionary
 {
-	public enum StiDateTimeType { Date, DateAndTime, Time }
+	public enum StiDateTimeType { Date, DateAndTime }
 
-	public enum StiSelectionMode { FromVariable, Nothing, First }
+	public enum StiSelectionMode { FromVariable }
 
 	public enum StiVariableInitBy { Value, Expression }
 
@@ -23,14 +23,12 @@ namespace Stimulsoft.Report.Dictionary
 	public class StiVariable
 	{
 		public string Name { get; set; }
-		public Type Type { get; set; }
 		public object Value { get; set; }
 
 		public StiVariable(string category, string name, string alias, string description, Type type, string value, bool readOnly,
 			StiVariableInitBy initBy, bool requestFromUser, StiDialogInfo dialogInfo, string key, bool allowUseAsSqlParameter, StiSelectionMode selection)
 		{
 			Name = name;
-			Type = type;
 			if (initBy == StiVariableInitBy.Value)
 				Value = value;
 		}
@@ -39,7 +37,6 @@ namespace Stimulsoft.Report.Dictionary
 		{
 			Name = name;
 			Value = value;
-			Type = value == null ? typeof(object) : value.GetType();
 		}
 	}
 
@@ -68,13 +65,11 @@ namespace Stimulsoft.Report.Dictionary
 	{
 		public string NameInSource { get; set; }
 		public string Name { get; set; }
-		public Type Type { get; set; }
 
 		public StiDataColumn(string nameInSource, string name, string alias, Type type, string key)
 		{
 			NameInSource = nameInSource;
 			Name = name;
-			Type = type;
 		}
 	}
 
@@ -83,7 +78,6 @@ namespace Stimulsoft.Report.Dictionary
 		public string NameInSource { get; set; }
 		public string Name { get; set; }
 		public StiDataSource ParentSource { get; set; }
-		public StiDataSource ChildSource { get; set; }
 		public string[] ParentColumns { get; set; }
 		public string[] ChildColumns { get; set; }
 
@@ -93,7 +87,6 @@ namespace Stimulsoft.Report.Dictionary
 			NameInSource = nameInSource;
 			Name = name;
 			ParentSource = parentSource;
-			ChildSource = childSource;
 			ParentColumns = parentColumns;
 			ChildColumns = childColumns;
 		}
@@ -138,13 +131,11 @@ namespace Stimulsoft.Report.Dictionary
 
 		public string NameInSource { get; set; }
 		public string Name { get; set; }
-		public string Alias { get; set; }
 
 		public StiDataSource(string nameInSource, string name, string alias, string key)
 		{
 			NameInSource = nameInSource;
 			Name = name;
-			Alias = alias;
 		}
 
 		public StiDataColumnsCollection Columns { get { return columns; } }

@@ -47,13 +47,13 @@ namespace Stimulsoft.Base.Drawing
 	[Flags]
 	public enum StiBorderSides { None = 0, Top = 1, Left = 2, Right = 4, Bottom = 8, All = 15 }
 
-	public enum StiPenStyle { Solid, Dash, Dot, DashDot, DashDotDot, Double, None }
+	public enum StiPenStyle { Solid, Double, None }
 
-	public enum StiTextHorAlignment { Left, Center, Right, Width }
+	public enum StiTextHorAlignment { Left, Center, Right }
 
 	public enum StiVertAlignment { Top, Center, Bottom }
 
-	public enum StiCapStyle { None, Arrow, Open, Stealth, Diamond, Square, Oval }
+	public enum StiCapStyle { None }
 
 	public class StiBorder
 	{

@@ -36,11 +36,11 @@ namespace Stimulsoft.Report.Print
 
 namespace Stimulsoft.Report
 {
-	public enum StiReportUnitType { Centimeters, Inches, Millimeters, HundredthsOfInch }
+	public enum StiReportUnitType { Centimeters, Inches }
 
-	public enum StiReportLanguageType { CSharp, VB }
+	public enum StiReportLanguageType { CSharp }
 
-	public enum StiReportResourceType { Image, Font, Rtf, Txt, Report, Data }
+	public enum StiReportResourceType { Image }
 
 	public class StiReportResource
 	{
@@ -143,9 +143,6 @@ namespace Stimulsoft.Report
 		public List<DataSet> DataStore { get { return dataStore; } }
 
 		public bool IsRendered { get; private set; }
-
-		/// <summary>The file the last Print wrote.</summary>
-		public string LastPrintFile { get; private set; }
 
 		/// <summary>"Page N of M" for the page being printed.</summary>
 		public string PageNofM
@@ -653,7 +650,6 @@ namespace Stimulsoft.Report
 				path = Path.Combine(folder, name + " " + stamp + "-" + n++ + ".txt");
 			while (File.Exists(path));
 			File.WriteAllText(path, string.Format("Printer: {0}, copies: {1}, collate: {2}\r\n", PrinterSettings.PrinterName, PrinterSettings.Copies, PrinterSettings.Collate) + RenderedText);
-			LastPrintFile = path;
 		}
 		#endregion
 	}
