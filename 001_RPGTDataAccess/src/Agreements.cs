@@ -333,10 +333,13 @@ namespace RPGT.DataAccess
             return Fill("Acquisetion", connection, "SELECT * FROM Acquisetion WHERE AgreeId = ? AND PropertyId = ? ORDER BY AcquisetionId", agreeId, propertyId);
         }
 
+        /// <summary>
+        /// frmAcquisetionPrice doubles single quotes in the description for a quoted literal; the values go in as parameters here, so they are undone.
+        /// </summary>
         public bool AddNew_Acquisetion(int agreeId, int propertyId, int AcquisetionId, string AcquisetionDesc, decimal totalAmt, OleDbConnection connection)
         {
             return Execute(connection, NewCommand("INSERT INTO Acquisetion (AgreeId, PropertyId, AcquisetionId, AcquisetionDesc, TotalAmt) VALUES (?, ?, ?, ?, ?)",
-                agreeId, propertyId, AcquisetionId, AcquisetionDesc, totalAmt)) == 1;
+                agreeId, propertyId, AcquisetionId, AcquisetionDesc.Replace("''", "'"), totalAmt)) == 1;
         }
 
         /// <summary>
@@ -579,13 +582,16 @@ namespace RPGT.DataAccess
             return Fill("Property", null, "SELECT * FROM Property WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId);
         }
 
+        /// <summary>
+        /// frmProperty doubles single quotes in the lot no and title for a quoted literal; the values go in as parameters here, so they are undone.
+        /// </summary>
         public bool AddNew_Property(int agreeId, int propertyId, string realPropertyCompName, string lotNo, bool isShare, string title, bool isLot, decimal lotArea, string lotAreaDesc,
             int sectionId, string sectionDesc, string mukim, string district, string propertyState, int statusId, string otherStatus, string address, string postCode,
             string town, string state, DateTime constructionDate, string typeOfBuilding, decimal issuedShare, decimal marketValue, DateTime rpcDate, decimal valueOfPropertyShare,
             decimal tangibleAsset, DateTime disposalDate, bool isResidential, bool isOwnOccupied, bool isRentOut, bool isOwnOccupiedB4Disposal)
         {
             return Execute(null, NewCommand(InsertSql("Property", Concat(new string[] { "AgreeId", "PropertyId" }, propertyColumns)),
-                agreeId, propertyId, realPropertyCompName, lotNo, isShare, title, isLot, lotArea, lotAreaDesc,
+                agreeId, propertyId, realPropertyCompName, lotNo.Replace("''", "'"), isShare, title.Replace("''", "'"), isLot, lotArea, lotAreaDesc,
                 sectionId, sectionDesc, mukim, district, propertyState, statusId, otherStatus, address, postCode,
                 town, state, constructionDate, typeOfBuilding, issuedShare, marketValue, rpcDate, valueOfPropertyShare,
                 tangibleAsset, disposalDate, isResidential, isOwnOccupied, isRentOut, isOwnOccupiedB4Disposal)) == 1;
@@ -708,10 +714,13 @@ namespace RPGT.DataAccess
             return Fill("DisposalReceived", connection, "SELECT * FROM DisposalReceived WHERE AgreeId = ? AND PropertyId = ? ORDER BY DisposalRId", agreeId, propertyId);
         }
 
+        /// <summary>
+        /// frmAcquisetionPrice doubles single quotes in the description for a quoted literal; the values go in as parameters here, so they are undone.
+        /// </summary>
         public bool AddNew_DisposalReceived(int agreeId, int propertyId, int disposalRId, string disposalRDesc, decimal totalAmt, OleDbConnection connection)
         {
             return Execute(connection, NewCommand("INSERT INTO DisposalReceived (AgreeId, PropertyId, DisposalRId, DisposalRDesc, TotalAmt) VALUES (?, ?, ?, ?, ?)",
-                agreeId, propertyId, disposalRId, disposalRDesc, totalAmt)) == 1;
+                agreeId, propertyId, disposalRId, disposalRDesc.Replace("''", "'"), totalAmt)) == 1;
         }
 
         /// <summary>

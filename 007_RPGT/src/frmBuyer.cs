@@ -897,7 +897,7 @@ namespace RPGT
 								this.txtNorTaxRefNo.Text = ds.Personal[0].TaxRefNo;
 								this.cbNorUseCardId.Text = mInfo.Get_UseCard_UseCardName(ds.Personal[0].UseCardId);
 								this.txtNorCardNo.Text = ds.Personal[0].CardNo;
-								this.txtNorEmail.Text = ds.Personal[0].IsNorEmailNull()?string.Empty:ds.Personal[0].NorEmail;
+								this.txtNorEmail.Text = ds.Personal[0].IsEmailNull()?string.Empty:ds.Personal[0].Email;
 								this.txtNorOldICNo.Text = ds.Personal[0].OldICNo;
 								if(ds.Personal[0].IsDateOfBirthNull())
 									this.dtNorDateOfBirth.Text = string.Empty;
@@ -907,8 +907,8 @@ namespace RPGT
 								this.txtNorTelNo1.Text = ds.Personal[0].TelNo1;
 								// Missing nominee flags from a saved record default to ticked
 								// here, but to unticked in LoadItemToField.
-								this.chkNorIsMalaysiaCitizen.Checked = ds.Personal[0].IsNorIsMalaysiaCitizenNull()?true:ds.Personal[0].NorIsMalaysiaCitizen;
-								this.chkNorIsPermanentResident.Checked = ds.Personal[0].IsNorIsPermanentResidentNull()?true:ds.Personal[0].NorIsPermanentResident;
+								this.chkNorIsMalaysiaCitizen.Checked = ds.Personal[0].IsIsMalaysiaCitizenNull()?true:ds.Personal[0].IsMalaysiaCitizen;
+								this.chkNorIsPermanentResident.Checked = ds.Personal[0].IsIsPermanentResidentNull()?true:ds.Personal[0].IsPermanentResident;
 								this.txtNorCorAddress.Text = ds.Personal[0].CorAddress;
 								this.txtNorCorPostCode.Text = ds.Personal[0].CorPostCode;
 								this.txtNorCorTown.Text = ds.Personal[0].CorTown;

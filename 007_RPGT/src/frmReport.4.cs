@@ -27,6 +27,8 @@ namespace RPGT
         /// </summary>
         private void GenerateCKHT1A(DsAgreement.SellerRow row)
         {
+            // Each seller starts from the rate the main window handed in; the holding period may set another below.
+            decimal rpgtRate = this.rpgtRate;
             int i = 0;
             decimal fPortionOfDisposal;
 
@@ -2509,7 +2511,7 @@ namespace RPGT
 
             totalL5 = totalL3 - totalL4;
 
-            // L6 is left at 0, and rpgtRate keeps whatever value it had, when L5 is not positive.
+            // L6 is left at 0, and rpgtRate stays at the rate handed in, when L5 is not positive.
             // L7 is then L5 or 0.
             totalL6 = 0;
             if (totalL5 > 0)

@@ -593,7 +593,7 @@ namespace RPGT
                                 txtNorTaxRefNo.Text = d.Personal[0].TaxRefNo; // TaxRefNo
                                 cbNorUseCardId.Text = mInfo.Get_UseCard_UseCardName(d.Personal[0].UseCardId); // UseCardId
                                 txtNorCardNo.Text = d.Personal[0].CardNo; // CardNo
-                                txtNorEmail.Text = (d.Personal[0].IsNorEmailNull() ? string.Empty : d.Personal[0].NorEmail); // Email
+                                txtNorEmail.Text = (d.Personal[0].IsEmailNull() ? string.Empty : d.Personal[0].Email); // Email
                                 txtNorOldICNo.Text = d.Personal[0].OldICNo; // OldICNo
 
                                 if ((d.Personal[0].IsDateOfBirthNull()))
@@ -607,8 +607,8 @@ namespace RPGT
 
                                 txtNorTelNo0.Text = d.Personal[0].TelNo0; // TelNo0
                                 txtNorTelNo1.Text = d.Personal[0].TelNo1; // TelNo1
-                                chkNorIsMalaysiaCitizen.Checked = ((d.Personal[0].IsNorIsMalaysiaCitizenNull()) ? true : d.Personal[0].NorIsMalaysiaCitizen);
-                                chkNorIsPermanentResident.Checked = ((d.Personal[0].IsNorIsPermanentResidentNull()) ? true : d.Personal[0].NorIsPermanentResident);
+                                chkNorIsMalaysiaCitizen.Checked = ((d.Personal[0].IsIsMalaysiaCitizenNull()) ? true : d.Personal[0].IsMalaysiaCitizen);
+                                chkNorIsPermanentResident.Checked = ((d.Personal[0].IsIsPermanentResidentNull()) ? true : d.Personal[0].IsPermanentResident);
 
                                 txtNorCorAddress.Text = d.Personal[0].CorAddress; // CorAddress
                                 txtNorCorPostCode.Text = d.Personal[0].CorPostCode; // CorPostCode

@@ -121,8 +121,14 @@ namespace RPGT.Tests
 			Assert.Equal(10500m, dsPricing.Property2.FindByPropertyId(2).Section21BAmt);
 			Assert.Equal(0, aInfo.GetRecord_Property_for_Pricing(agreeId, true).Property2.Count);
 
+			// frmProperty doubles apostrophes in a new property's lot no and title; one is stored and found.
+			Assert.True(aInfo.AddNew_Property(agreeId, 3, "", "PT 7''A", false, "HSD 88012 Kg O''Brien", true, 0m, "", 1, "", "", "", "", 5, "", "", "", "", "",
+				NoDate, "", 0m, 0m, NoDate, 0m, 0m, NoDate, false, false, false, false));
+			Assert.Equal("HSD 88012 Kg O'Brien", aInfo.Get_Property(agreeId, 3).Property[0].Title);
+			Assert.Equal("PT 7'A", aInfo.Search_Agreement_By_Property("7'A", "O'Brien").Agreement.Single()["LotNo"]);
+
 			Assert.True(aInfo.Delete_Property(agreeId, 1));
-			Assert.Equal(1, aInfo.GetRecord_Property(agreeId).Property.Count);
+			Assert.Equal(2, aInfo.GetRecord_Property(agreeId).Property.Count);
 		}
 
 		[Fact]
@@ -195,9 +201,10 @@ namespace RPGT.Tests
 				Assert.True(aInfo.Exist_DisposalPerson(agreeId, 1, 1, 1, con));
 				Assert.True(aInfo.Update_Disposal_TotalAmt(agreeId, 1, 1, 510000m, con));
 				Assert.True(aInfo.Update_DisposalPerson_Amt(agreeId, 1, 1, 1, 510000m, con));
-				Assert.True(aInfo.AddNew_Acquisetion(agreeId, 1, 1, "Acquisition Price", 300000m, con));
+				// frmAcquisetionPrice doubles apostrophes in the acquisition and received descriptions; one is stored.
+				Assert.True(aInfo.AddNew_Acquisetion(agreeId, 1, 1, "Owner''s acquisition price", 300000m, con));
 				Assert.True(aInfo.AddNew_AcquisetionPerson(agreeId, 1, 1, 1, 300000m, con));
-				Assert.True(aInfo.AddNew_DisposalReceived(agreeId, 1, 1, "Consideration for rights revoked or surrendered", 2000m, con));
+				Assert.True(aInfo.AddNew_DisposalReceived(agreeId, 1, 1, "Owner''s rights revoked", 2000m, con));
 				Assert.True(aInfo.AddNew_DisposalReceivedPerson(agreeId, 1, 1, 1, 2000m, con));
 				Assert.True(aInfo.AddNew_Section21B(agreeId, 1, 1, 1, 15300m, "R-1", con));
 				Assert.Equal(1, aInfo.GetRecord_Disposal(agreeId, 1, con).Disposal.Count);
@@ -208,8 +215,10 @@ namespace RPGT.Tests
 			Assert.Equal(510000m, aInfo.GetRecord_Disposal(agreeId, 1).Disposal.FindByAgreeIdDisposalIdPropertyId(agreeId, 1, 1).TotalAmt);
 			Assert.Equal(1, aInfo.Get_DisposalMaxId(agreeId, 1));
 			Assert.Equal(300000m, aInfo.GetRecord_AcquisetionPerson(agreeId, 1, 1).AcquisetionPerson.FindByAgreeIdPersonIdAcquisetionIdPropertyId(agreeId, 1, 1, 1).Amt);
-			Assert.Equal("Acquisition Price", aInfo.Get_Acquisetion_Desc(agreeId, 1, 1));
-			Assert.Equal(2000m, aInfo.GetRecord_DisposalReceived(agreeId, 1).DisposalReceived.FindByAgreeIdDisposalRIdPropertyId(agreeId, 1, 1).TotalAmt);
+			Assert.Equal("Owner's acquisition price", aInfo.Get_Acquisetion_Desc(agreeId, 1, 1));
+			DsAgreement.DisposalReceivedRow received = aInfo.GetRecord_DisposalReceived(agreeId, 1).DisposalReceived.FindByAgreeIdDisposalRIdPropertyId(agreeId, 1, 1);
+			Assert.Equal(2000m, received.TotalAmt);
+			Assert.Equal("Owner's rights revoked", received.DisposalRDesc);
 			Assert.Equal("R-1", aInfo.GetRecord_Section21B(agreeId, 1).Section21B.FindByAgreeIdBPersonIdSPersonIdPropertyId(agreeId, 1, 1, 1).ReceiptNo);
 			Assert.Equal(1, aInfo.GetRecord_DisposalPersonRpt(agreeId).DisposalPersonRpt.Count);
 			Assert.Equal(1, aInfo.GetRecord_AcquisetionPersonRpt(agreeId).AcquisetionPersonRpt.Count);

@@ -383,7 +383,9 @@ namespace RPGT.Tests
 		/// 150,000 less her half of the commission 3,000 = 147,000; acquisition 120,000 + 2,400 + 1,200
 		/// = 123,600; gain 23,400; exemption the greater of 10,000 and 10 % (2,340) = 10,000;
 		/// chargeable gain 13,400; tax 10 % = 1,340.00; less the 21B amount her buyers withheld
-		/// (2 x 1,500) = -1,660.00 final.
+		/// (2 x 1,500) = -1,660.00 final. Ahmad, worked out after her, held over two years, a period
+		/// no 2012 branch sets a rate for: he is taxed at the rate the main window handed in (5 % of
+		/// his chargeable 34,000 = 1,700.00), not at the 10 % Siti's period set.
 		/// </summary>
 		[Fact]
 		public void Ckht1aTaxesTheChargeableGainAtThePeriodRate()
@@ -392,6 +394,7 @@ namespace RPGT.Tests
 			int agreeId = NewAgreement(aInfo);
 			using (frmReport f = OpenReport(aInfo, agreeId))
 			{
+				f.rpgtRate = 5m;
 				DsAgreement dsSeller = JobForms.Get<DsAgreement>(f, "dsSeller");
 				JobForms.Call(f, "GenerateCKHT1A", dsSeller.Seller.Single(s => s.Name == "Siti binti Omar"));
 				DsAgreement.CKHT1ARow row = JobForms.Get<DsAgreement>(f, "dsCKHT1A").CKHT1A.Single();
@@ -406,6 +409,12 @@ namespace RPGT.Tests
 				Assert.Equal(1340.00m, row.NetTaxPayable);
 				Assert.Equal(3000m, row.F1Amt);
 				Assert.Equal(-1660.00m, row.NetTaxPayableFinal);
+
+				JobForms.Call(f, "GenerateCKHT1A", dsSeller.Seller.Single(s => s.Name == "Ahmad bin Ali"));
+				row = JobForms.Get<DsAgreement>(f, "dsCKHT1A").CKHT1A.Single();
+				Assert.Equal(34000m, row.L5);
+				Assert.Equal(5m, row.RPGTRate);
+				Assert.Equal(1700.00m, row.L8);
 			}
 		}
 	}

@@ -45,10 +45,11 @@ namespace RPGT.Tests
 			return main;
 		}
 
-		private static Func<Form, bool> SellerSaved(string name, string cardNo)
+		private static Func<Form, bool> SellerSaved(string name, string cardNo, Action<frmSeller> more = null)
 		{
 			return On<frmSeller>(s =>
 			{
+				if (more != null) more(s);
 				Text(s, "txtName", name);
 				Text(s, "txtCardNo", cardNo);
 				Text(s, "txtCorAddress", "1 Jalan Satu");
@@ -57,10 +58,11 @@ namespace RPGT.Tests
 			});
 		}
 
-		private static Func<Form, bool> BuyerSaved(string name, string cardNo)
+		private static Func<Form, bool> BuyerSaved(string name, string cardNo, Action<frmBuyer> more = null)
 		{
 			return On<frmBuyer>(b =>
 			{
+				if (more != null) more(b);
 				Text(b, "txtName", name);
 				Text(b, "txtCardNo", cardNo);
 				Click(b, "btnSave_Click");
@@ -288,7 +290,18 @@ namespace RPGT.Tests
 			TestDatabase.Create();
 			AgreementInfo aInfo = new AgreementInfo();
 			int earlier;
-			MainWithTwoSellers(aInfo, out earlier);
+			frmMain first = MainWithTwoSellers(aInfo, out earlier);
+			// A seller with her own e-mail and both ticks; her nominee fields stay blank and unticked.
+			using (Dialogs d = new Dialogs(Choose(true), SellerSaved("Wong Mei Ling", "650303105555", s =>
+			{
+				Text(s, "txtEmail", "wong@example.com");
+				Get<DevExpress.XtraEditors.CheckEdit>(s, "chkIsMalaysiaCitizen").Checked = true;
+				Get<DevExpress.XtraEditors.CheckEdit>(s, "chkIsPermanentResident").Checked = true;
+			})))
+			{
+				Click(first, "btnAddSeller_Click");
+				Assert.Empty(d.Unanswered);
+			}
 			int agreeId;
 			frmMain main = Main("SPA/COPY/2", out agreeId);
 
@@ -299,13 +312,23 @@ namespace RPGT.Tests
 					Click(s, "pBtnCopyPersonal_Click");
 				copied = Get<Control>(s, "txtName").Text + "/" + Get<Control>(s, "txtCardNo").Text + "/" + Get<Control>(s, "txtCorAddress").Text;
 				Get<DevExpress.XtraEditors.CheckEdit>(s, "chkHaveNominee").Checked = true;
-				using (new Dialogs(Choose(false), Pick("Syarikat")))
+				using (new Dialogs(Choose(true), Pick("Wong")))
 					Click(s, "pBtnCopyNominee_Click");
 				Get<DevExpress.XtraEditors.DateEdit>(s, "dtAcquiredDate").DateTime = new DateTime(2008, 1, 1);
 				Click(s, "btnSave_Click");
 			})))
 			{
 				Click(main, "btnAddSeller_Click");
+				Assert.Empty(d.Unanswered);
+			}
+			using (Dialogs d = new Dialogs(Choose(true), BuyerSaved("Lim Ah Kow", "700202105555", b =>
+			{
+				Get<DevExpress.XtraEditors.CheckEdit>(b, "chkHaveNominee").Checked = true;
+				using (new Dialogs(Choose(true), Pick("Wong")))
+					Click(b, "pBtnCopyNominee_Click");
+			})))
+			{
+				Click(main, "btnAddBuyer_Click");
 				Assert.Empty(d.Unanswered);
 			}
 
@@ -315,9 +338,16 @@ namespace RPGT.Tests
 			Assert.Equal("Ahmad bin Ali", row.Name);
 			Assert.Equal("600101145555", row.CardNo);
 			Assert.True(row.HaveNominee);
-			Assert.Equal("Syarikat D'Maju Sdn Bhd", row.NomineeName);
-			Assert.Equal("123456-X", row.NorCardNo);
-			Assert.Equal(5, row.NorUseCardId);
+			// The nominee is the chosen person, with her own e-mail and ticks, on both forms.
+			DsAgreement.BuyerRow buyer = aInfo.GetRecord_Buyer(agreeId).Buyer.Single();
+			foreach (System.Data.DataRow nominee in new System.Data.DataRow[] { row, buyer })
+			{
+				Assert.Equal("Wong Mei Ling", nominee["NomineeName"]);
+				Assert.Equal("650303105555", nominee["NorCardNo"]);
+				Assert.Equal("wong@example.com", nominee["NorEmail"]);
+				Assert.Equal(true, nominee["NorIsMalaysiaCitizen"]);
+				Assert.Equal(true, nominee["NorIsPermanentResident"]);
+			}
 		}
 
 		private static frmSeller NewSellerForm(int agreeId)
