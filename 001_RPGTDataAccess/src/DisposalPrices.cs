@@ -280,11 +280,12 @@ namespace RPGT.DataAccess
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
-                selectCmd.CommandText = "SELECT Max(DisposalId) AS DisposalId FROM Disposal WHERE AgreeId = ? AND PropertyId = ?";
-                selectCmd.CommandType = CommandType.Text;
-                selectCmd.Parameters.Add("@AgreeId", OleDbType.Integer);
-                selectCmd.Parameters.Add("@PropertyId", OleDbType.Integer);
             }
+            selectCmd.CommandText = "SELECT Max(DisposalId) AS DisposalId FROM Disposal WHERE AgreeId = ? AND PropertyId = ?";
+            selectCmd.CommandType = CommandType.Text;
+            selectCmd.Parameters.Clear();
+            selectCmd.Parameters.Add("@AgreeId", OleDbType.Integer);
+            selectCmd.Parameters.Add("@PropertyId", OleDbType.Integer);
             return selectCmd;
         }
 
@@ -371,7 +372,7 @@ namespace RPGT.DataAccess
             
             try
             {
-                if (connection == null)
+                if (connection == null && newConnection.State == ConnectionState.Closed)
                 {
                     newConnection.Open();
                 }
