@@ -17,10 +17,10 @@ namespace RPGT.DataAccess
         private SqlDataAdapter da = null;
 
 		/// <summary>
-		/// Shared by Get_ServerName and Get_HaveLink. Whichever is built first is the procedure
-		/// both will run on this instance.
+		/// Used by Get_ServerName. Get_HaveLink has its own command.
 		/// </summary>
 		private SqlCommand selectCmd = null;
+		private SqlCommand haveLinkCmd = null;
         private SqlCommand updateCmd = null;
 
 		public JALRATOServerNames()
@@ -47,6 +47,16 @@ namespace RPGT.DataAccess
 					}
 					selectCmd.Dispose();
 					selectCmd = null;
+				}
+
+				if (haveLinkCmd != null)
+				{
+					if (haveLinkCmd.Connection != null)
+					{
+						haveLinkCmd.Connection.Dispose();
+					}
+					haveLinkCmd.Dispose();
+					haveLinkCmd = null;
 				}
 
                 if (updateCmd != null)
@@ -138,17 +148,17 @@ namespace RPGT.DataAccess
 
 		private SqlCommand GetHaveLinkCmd()
 		{
-			if (selectCmd == null)
+			if (haveLinkCmd == null)
 			{
-                selectCmd = new SqlCommand();
-                selectCmd.Connection = new SqlConnection(Common.Configuration.MyConfiguration.ConnectionString);
-                selectCmd.CommandText = "sp_get_SuperiorTaxCompServerName_HaveLink";
-				selectCmd.CommandType = CommandType.StoredProcedure;
+                haveLinkCmd = new SqlCommand();
+                haveLinkCmd.Connection = new SqlConnection(Common.Configuration.MyConfiguration.ConnectionString);
+                haveLinkCmd.CommandText = "sp_get_SuperiorTaxCompServerName_HaveLink";
+				haveLinkCmd.CommandType = CommandType.StoredProcedure;
 
-				selectCmd.Parameters.Add("@Return",
+				haveLinkCmd.Parameters.Add("@Return",
 					SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
 			}
-			return selectCmd;
+			return haveLinkCmd;
 		}
 
 		// Saves the server name and link flag through a stored procedure
