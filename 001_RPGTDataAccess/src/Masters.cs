@@ -21,7 +21,8 @@ namespace RPGT.DataAccess
 
 		/// <summary>
 		/// Built on first use by whichever Get...Cmd runs first. Later calls on the same instance
-		/// get that same command back, whatever query they asked for.
+		/// get that same command back, whatever query they asked for, except the name lookup,
+		/// which builds its own command when the cached one runs a different query.
 		/// </summary>
 		private OleDbCommand selectCmd = null;
 
@@ -119,7 +120,7 @@ namespace RPGT.DataAccess
 
         private OleDbCommand GetUseCardIdCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM UseCard WHERE UseCardName = ?")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
