@@ -163,6 +163,11 @@ namespace RPGT.DataAccess
 		/// </summary>
 		private OleDbCommand GetTaxTypeFirm_TaxTypeIdCmd()
 		{
+			if (selectCmd != null && selectCmd.CommandText != "SELECT * FROM TaxTypeFirm WHERE TaxTypeName = ?")
+			{
+				selectCmd.Dispose();
+				selectCmd = null;
+			}
 			if (selectCmd == null)
 			{
 				selectCmd = new OleDbCommand();
