@@ -85,6 +85,44 @@ namespace RPGT.Tests
 			}
 		}
 
+		/// <summary>
+		/// The full upgrade (Process) on a 2022 database that lacks the IG tax type: the IG rows are
+		/// added before the 2024 stamp, so a later run, which only copies files, finds them there.
+		/// </summary>
+		[Fact]
+		public void A2022DatabaseGetsTheIGTaxTypeBeforeThe2024Stamp()
+		{
+			string path = TestDatabase.Create();
+			Sqlite(path, "ALTER TABLE Property DROP COLUMN IsRentOut; ALTER TABLE Property DROP COLUMN IsOwnOccupiedB4Disposal;"
+				+ "DELETE FROM TaxTypePersonal WHERE TaxTypeId = 15; DELETE FROM TaxTypePersonalCompany WHERE TaxTypeId = 15;"
+				+ "DELETE FROM TaxTypeFirm WHERE TaxTypeId = 15; UPDATE Version SET Major = 2022, Revision = 3;");
+			// The installed copy, and an empty UpdateFiles folder beside the service pack.
+			string installed = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(path), "Superior RPGT")).FullName;
+			File.WriteAllText(Path.Combine(installed, "RPGT.exe"), "");
+			string updateFiles = Path.Combine(Path.GetDirectoryName(typeof(ZenveViaForm).Assembly.Location), "UpdateFiles");
+			bool madeUpdateFiles = !Directory.Exists(updateFiles);
+			Directory.CreateDirectory(updateFiles);
+			try
+			{
+				using (ZenveViaForm form = FormOn(path))
+				{
+					typeof(ZenveViaForm).GetField("rpgtPath", Private).SetValue(form, installed);
+					Assert.True(GetDBVersion(form));
+					Assert.True((bool)typeof(ZenveViaForm).GetMethod("Process", Private).Invoke(form, null));
+
+					Assert.Equal("15|IG\n15|IG\n15|IG", Sqlite(path, "SELECT TaxTypeId, TaxTypeName FROM TaxTypePersonal WHERE TaxTypeId = 15;"
+						+ "SELECT TaxTypeId, TaxTypeName FROM TaxTypePersonalCompany WHERE TaxTypeId = 15;"
+						+ "SELECT TaxTypeId, TaxTypeName FROM TaxTypeFirm WHERE TaxTypeId = 15;"));
+					Assert.True(GetDBVersion(form));
+					Assert.Equal(2024, Field(form, "dbMajor"));
+				}
+			}
+			finally
+			{
+				if (madeUpdateFiles) Directory.Delete(updateFiles);
+			}
+		}
+
 		[Fact]
 		public void TheServicePackRefusesWhileRPGTHoldsItsMutex()
 		{

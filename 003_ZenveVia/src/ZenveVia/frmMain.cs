@@ -40,8 +40,8 @@ namespace ZenveVia
         }
 
         /// <summary>
-        /// The connection is created once and cached. A later change to databasePath_and_Name, for
-        /// example from btnPath_Click, does not affect a connection that already exists.
+        /// The connection is created once and cached. btnPath_Click clears it when the folder
+        /// changes, so the next call builds a connection to the new databasePath_and_Name.
         /// </summary>
         private OleDbConnection GetConnection()
         {
@@ -269,9 +269,9 @@ namespace ZenveVia
                     Add_NorIsPermanentResident_in_Personal();
 
                 }
-                // This is tested only for Major 2023 and above. Older databases never reach the
-                // inserts in this block.
-                if (dbMajor >= 2023 && !Check_Have_TaxTypeIG_in_Table_Or_Not())
+                // This is tested for every database that reaches Process, and the rows are
+                // inserted only when the probe does not find them.
+                if (!Check_Have_TaxTypeIG_in_Table_Or_Not())
                 { 
                     //6) Tax Type Table===============
                     AddTaxTypeIG("TaxTypePersonal", 15, "IG");
@@ -2612,6 +2612,7 @@ namespace ZenveVia
                     this.txtAppPath.Text = this.folderBrowserDialog1.SelectedPath;
                     rpgtPath = txtAppPath.Text;
                     this.databasePath_and_Name = System.IO.Path.Combine(txtAppPath.Text, @"Database\RPGT.mdb");
+                    connection = null;
                 }
             }
             catch
