@@ -42,11 +42,12 @@ namespace Reports
 
 		/// <summary>
 		/// Maps STaxType to the code printed in Text1 as condition/value pairs. There is no pair
-		/// for 11 or for any value outside 0–10 and 12. The leading space in " F", " J" and " D" is
-		/// part of the printed value. The same mapping is repeated as the STaxTypeStr dictionary
-		/// expression in InitializeComponent, so the two must be changed together.
+		/// for 11 or for any value outside 0–10 and 12; those print as empty text. The leading
+		/// space in " F", " J" and " D" is part of the printed value. The same mapping is repeated
+		/// as the STaxTypeStr dictionary expression in InitializeComponent, so the two must be
+		/// changed together.
 		/// </summary>
-		public virtual string STaxTypeStr { get { return ((System.String)(StiFunctionsProgrammingShortcut.Switch(new object[] { 
+		public virtual string STaxTypeStr { get { return ((System.String)((StiFunctionsProgrammingShortcut.Switch(new object[] { 
 				((System.Object)(this.CKHT501.STaxType == 0)),
 				((System.Object)("")), 
 				((System.Object)(this.CKHT501.STaxType == 1)),
@@ -70,7 +71,7 @@ namespace Reports
 				((System.Object)(this.CKHT501.STaxType == 10)),
 				((System.Object)(" D")), 
 				((System.Object)(this.CKHT501.STaxType == 12)),
-				((System.Object)("TR"))}).ToString())); } }
+				((System.Object)("TR"))}) ?? "").ToString())); } }
         public void Text8__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Builds four lines: name, upper-cased address, postcode plus town, and upper-cased
