@@ -27,6 +27,7 @@ namespace RPGT
         {
             int n = 0;
             int lastRow = 1;
+            int maxDescId = 0;
             dsComputation = new DsAgreement();
 
             int scoutintRow = 0;
@@ -652,6 +653,7 @@ namespace RPGT
 
                                 // GAIN/(LOSS)
                                 scoutintRow = n;
+                                maxDescId = Math.Max(maxDescId, n);
                                 newRow = dsComputation.GainLossRpt.NewGainLossRptRow();
                                 newRow.AgreeId = CKHT1ARow.AgreeId;
                                 newRow.PropertyId = CKHT1ARow.PropertyId;
@@ -697,10 +699,9 @@ namespace RPGT
                         // lastRow starts again at 1 so every position from Consideration received
                         // through GAIN/(LOSS) is checked.
                         lastRow = 1;
-                        // n still holds the DescId of the GAIN/(LOSS) row, because nothing
-                        // increments it after that row. The loop therefore visits every line
-                        // exactly once.
-                        while (lastRow <= n)
+                        // maxDescId holds the highest DescId of any seller's GAIN/(LOSS) row. The
+                        // loop therefore visits every line exactly once.
+                        while (lastRow <= maxDescId)
                         {
                             // The sum spans all sellers, and at this point also the Total row,
                             // whose Amt is still 0. The sum is DBNull when no row has this DescId.
