@@ -339,6 +339,10 @@ namespace RPGT
 			catch
 			{
 				this.portionOfOwnership = 0;
+				errorProvider1.SetError(this.txtPortionOfOwnership,"Portion of Ownership is not a valid number.");
+				this.xtraTabControl1.SelectedTabPageIndex = 0;
+				this.txtPortionOfOwnership.Focus();
+				return false;
 			}
 			this.pownershipType = atInfo.Get_ATypeId(cbPOwnershipType.Text);
 			// Type 2 is the only ownership type that keeps a free-text description. Any other type
