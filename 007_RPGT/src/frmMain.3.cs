@@ -456,15 +456,14 @@ namespace RPGT
         /// </summary>
         private bool ChkShowIRBPrtGuideLine2010()
         {
-            // The key is opened writable and created if missing, which needs write access to
-            // HKEY_LOCAL_MACHINE. A missing or unparsable value counts as false, so the guideline
-            // warning is shown.
-            RegistryKey regKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Superior RPGT", true);
-            if (regKey == null)
-                regKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Superior RPGT");
-
+            // The key is opened read-only. A missing key, or a missing or unparsable value, counts
+            // as false, so the guideline warning is shown.
             try
             {
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Superior RPGT", false);
+                if (regKey == null)
+                    return false;
+
                 return Convert.ToBoolean(regKey.GetValue("Not Show IRB Print Form Guide Line 2010"));
             }
             catch
