@@ -685,7 +685,7 @@ namespace RPGT
                 // pSystemPercent is used as it is. When it is zero, the percentage is derived from
                 // the sellers instead. Disposals from 2015 through 2017 use 3 percent. All other
                 // dates use 2 percent, including a null disposal date.
-                if (rowC.PDisposalDate >= Convert.ToDateTime("1 Jan 2018"))
+                if (!rowC.IsPDisposalDateNull() && rowC.PDisposalDate >= Convert.ToDateTime("1 Jan 2018"))
                 {
                     if (pSystemPercent == decimal.Zero)
                     {
@@ -715,7 +715,7 @@ namespace RPGT
                                             {
                                                 isNonResident = true;
                                             }
-                                            else if (aDsYmd.YearMonthDay[0].aYear == 3 && (aDsYmd.YearMonthDay[0].aMonth == 0 || aDsYmd.YearMonthDay[0].aDay == 0))
+                                            else if (aDsYmd.YearMonthDay[0].aYear == 3 && (aDsYmd.YearMonthDay[0].aMonth == 0 && aDsYmd.YearMonthDay[0].aDay == 0))
                                             {
                                                 isNonResident = true;
                                             }
@@ -746,7 +746,7 @@ namespace RPGT
                     // owning 60 of 120 then gets 7500.00.
                     pSystem2Percent = Math.Round(totalDisposalPrice * (sysPercent / 100), 2);
                 }
-                else if (rowC.PDisposalDate >= Convert.ToDateTime("1 Jan 2015") && rowC.PDisposalDate <= Convert.ToDateTime("31 Dec 2017"))
+                else if (!rowC.IsPDisposalDateNull() && rowC.PDisposalDate >= Convert.ToDateTime("1 Jan 2015") && rowC.PDisposalDate <= Convert.ToDateTime("31 Dec 2017"))
                 {
                     sysPercent = 3;
                     pSystem2Percent = Math.Round(totalDisposalPrice * Convert.ToDecimal(0.03), 2);

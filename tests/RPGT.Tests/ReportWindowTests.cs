@@ -417,5 +417,35 @@ namespace RPGT.Tests
 				Assert.Equal(1700.00m, row.L8);
 			}
 		}
+
+		/// <summary>
+		/// CKHT 502 for Tan (50 of the sellers' 100) on the 300,000 price: from 2022, a citizen who
+		/// is not a permanent resident withholds 5 % only within three years; Ahmad, held 3 years,
+		/// 2 months and 0 days, leaves the 3 % (4,500). With no disposal date the slip takes 2 % (3,000).
+		/// </summary>
+		[Fact]
+		public void Ckht502WithholdsByTheDisposalDateAndTheSellersHolding()
+		{
+			AgreementInfo aInfo = new AgreementInfo();
+			int agreeId = NewAgreement(aInfo);
+			using (frmReport f = OpenReport(aInfo, agreeId))
+			{
+				DsAgreement dsSeller = JobForms.Get<DsAgreement>(f, "dsSeller");
+				DsAgreement.SellerRow ahmad = dsSeller.Seller.Single(s => s.Name == "Ahmad bin Ali");
+				ahmad.AcquiredDate = new DateTime(2019, 4, 1);
+				ahmad.IsMalaysiaCitizen = true;
+				ahmad.IsPermanentResident = false;
+				DsAgreement.BuyerRow tan = JobForms.Get<DsAgreement>(f, "dsBuyer").Buyer.Single(b => b.Name == "Tan Mei Ling");
+				Set(f, "pSystemPercent", 0m);
+
+				Set(f, "pdisposalDate", new DateTime(2022, 5, 31));
+				JobForms.Call(f, "GenerateCKHT502", tan);
+				Assert.Equal(4500m, JobForms.Get<DsAgreement>(f, "dsCKHT502").CKHT502.Single().PSystem2Percent);
+
+				Set(f, "pdisposalDate", NoDate);
+				JobForms.Call(f, "GenerateCKHT502", tan);
+				Assert.Equal(3000m, JobForms.Get<DsAgreement>(f, "dsCKHT502").CKHT502.Single().PSystem2Percent);
+			}
+		}
 	}
 }
