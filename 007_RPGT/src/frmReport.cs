@@ -366,14 +366,14 @@ namespace RPGT
                             // For shares the holding period starts from the later of the RPC date
                             // and the seller's acquired date. An unset RPC date holds 1 Jan 0001,
                             // so the acquired date wins.
-                            if (System.DateTime.Compare(pRPCDate, sellerRow.AcquiredDate) >= 0)
+                            if (System.DateTime.Compare(pRPCDate, sellerRow.IsAcquiredDateNull() ? System.Convert.ToDateTime("1 Jan 0001") : sellerRow.AcquiredDate) >= 0)
                             { acDate = pRPCDate; }
                             else
                             { acDate = sellerRow.AcquiredDate; }
                         }
                         else
                         {
-                            acDate = sellerRow.AcquiredDate;
+                            acDate = sellerRow.IsAcquiredDateNull() ? System.Convert.ToDateTime("1 Jan 0001") : sellerRow.AcquiredDate;
                         }
                         // The holding-period check needs pdisposalDate and pRPCDate, which
                         // GetPropertyInfo fills. If it has not run, both stay at 1 Jan 0001.
