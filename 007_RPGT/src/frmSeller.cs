@@ -490,6 +490,10 @@ namespace RPGT {
 			}
 			catch {
 				portionOfOwnership = 0;
+				errorProvider1.SetError(this.txtPortionOfOwnership, "Portion of Ownership is not a valid number.");
+				this.xtraTabControl1.SelectedTabPageIndex = 0;
+				this.txtPortionOfOwnership.Focus();
+				return false;
 			}
 			
 			pownershipType = atInfo.Get_ATypeId(this.cbPOwnershipType.Text);
@@ -516,6 +520,10 @@ namespace RPGT {
 			}
 			catch {
 				portionOfDisposal = 0;
+				errorProvider1.SetError(this.txtPortionOfDisposal, "Portion of Disposal is not a valid number.");
+				this.xtraTabControl1.SelectedTabPageIndex = 0;
+				this.txtPortionOfDisposal.Focus();
+				return false;
 			}
 			
 			pdisposalType = atInfo.Get_ATypeId(this.cbPDisposalType.Text);

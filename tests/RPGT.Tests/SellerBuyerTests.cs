@@ -386,6 +386,8 @@ namespace RPGT.Tests
 				Get<DevExpress.XtraEditors.DateEdit>(s, "dtAcquiredDate").Text = "";
 				Assert.Equal("Acquired Date is blank", SaveError(s, "dtAcquiredDate"));
 				Get<DevExpress.XtraEditors.DateEdit>(s, "dtAcquiredDate").DateTime = new DateTime(2005, 3, 1);
+				Text(s, "txtPortionOfOwnership", "");
+				Assert.Equal("Portion of Ownership is not a valid number.", SaveError(s, "txtPortionOfOwnership"));
 				Text(s, "txtPortionOfOwnership", "0");
 				Assert.Equal("Portion of Ownership can not be negetive or zero.", SaveError(s, "txtPortionOfOwnership"));
 				Text(s, "txtPortionOfOwnership", "1");
@@ -456,8 +458,10 @@ namespace RPGT.Tests
 				Text(b, "txtName", "Lim Ah Kow");
 				Text(b, "txtCardNo", "700202105555");
 				Assert.Equal("Duplicate Buyer. Create not allow", SaveError(b, "txtName"));
-				Text(b, "txtPortionOfOwnership", "0");
 				Text(b, "txtCardNo", "700202109999");
+				Text(b, "txtPortionOfOwnership", "");
+				Assert.Equal("Portion of Ownership is not a valid number.", SaveError(b, "txtPortionOfOwnership"));
+				Text(b, "txtPortionOfOwnership", "0");
 				Assert.Equal("Portion of Ownership can not be negetive or zero.", SaveError(b, "txtPortionOfOwnership"));
 			}
 			Assert.Equal(2, aInfo.GetRecord_Buyer(agreeId).Buyer.Count);
