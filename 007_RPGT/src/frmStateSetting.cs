@@ -60,6 +60,11 @@ namespace RPGT
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            gridView1.CloseEditor();
+            if (!gridView1.UpdateCurrentRow())
+            {
+                return;
+            }
             using (new WaitCursor(this))
             {
                 // Clears the stored list first, then re-adds every remaining row in table order;

@@ -543,17 +543,43 @@ namespace DevExpress.XtraGrid
 			LayoutDecorations();
 		}
 
-		/// <summary>Adds the new-item row's values to the list as a new row; errors go to InvalidRowException.</summary>
-		private void CommitNewRow()
+		/// <summary>Closes the in-place editor of the focused cell; its value goes to the row.</summary>
+		internal void CloseEditor()
 		{
-			if (newRow == null || newRow.Rows.Count == 0) return;
+			if (FocusedGrid.IsCurrentCellInEditMode) FocusedGrid.EndEdit();
+		}
+
+		/// <summary>Commits the focused row (the new-item row or a grid row); false when the row is refused.</summary>
+		internal bool UpdateCurrentRow()
+		{
+			if (newRowFocused && newRowShown) return CommitNewRow();
+			CurrencyManager cm = Manager;
+			if (cm == null) return true;
+			try
+			{
+				cm.EndCurrentEdit();
+				return true;
+			}
+			catch (DataException ex)
+			{
+				ExceptionMode mode = RowError(ex);
+				if (mode == ExceptionMode.ThrowException) throw;
+				if (mode == ExceptionMode.Ignore) CancelRow();
+				return false;
+			}
+		}
+
+		/// <summary>Adds the new-item row's values to the list as a new row; errors go to InvalidRowException (false).</summary>
+		private bool CommitNewRow()
+		{
+			if (newRow == null || newRow.Rows.Count == 0) return true;
 			if (newRow.IsCurrentCellInEditMode) newRow.EndEdit();
 			GridView view = View;
 			CurrencyManager cm = Manager;
 			DataGridViewRow row = newRow.Rows[0];
 			bool any = false;
 			foreach (DataGridViewCell c in row.Cells) if (c.Value != null && !(c.Value is DBNull) && Convert.ToString(c.Value).Length > 0) any = true;
-			if (!any || view == null || cm == null) return;
+			if (!any || view == null || cm == null) return true;
 			try
 			{
 				cm.AddNew();
@@ -576,10 +602,11 @@ namespace DevExpress.XtraGrid
 				cm.Refresh();
 				ExceptionMode mode = RowError(ex);
 				if (mode == ExceptionMode.ThrowException) throw;
-				if (mode != ExceptionMode.Ignore) return;
+				if (mode != ExceptionMode.Ignore) return false;
 			}
 			foreach (DataGridViewCell c in row.Cells) c.Value = null;
 			UpdateFooter();
+			return true;
 		}
 
 		/// <summary>One-row grid above the GridControl for typing a new row; shows the column headers.</summary>
@@ -935,6 +962,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public void SetRowCellValue(int rowHandle, GridColumn column, object value)
 		{
 			if (GridControl != null) GridControl.SetCellValue(rowHandle, column, value);
+		}
+
+		public void CloseEditor()
+		{
+			if (GridControl != null) GridControl.CloseEditor();
+		}
+
+		public bool UpdateCurrentRow()
+		{
+			return GridControl == null || GridControl.UpdateCurrentRow();
 		}
 
 		public event CancelEventHandler ShowingEditor;
