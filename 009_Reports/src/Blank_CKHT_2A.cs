@@ -288,9 +288,9 @@ namespace Reports
         }
         
         /// <summary>
-        /// Builds the buyer's disposal share text from BPDisposalType. Only types 0 ("%"), 1 (bare
-        /// number) and 2 (BPDisposalDesc) have branches. Unlike the ownership and seller
-        /// properties, type 3 has no " unit(s)" branch here, so a type of 3 or above ends in
+        /// Builds the buyer's disposal share text from BPDisposalType: 0 gives "%", 1 gives the bare
+        /// number, 2 gives BPDisposalDesc, and 3 gives " unit(s)", as in the ownership and seller
+        /// properties. Any other type matches no branch and ends in
         /// ToString() on null.
         /// </summary>
         public virtual string BuyerPortionOfDisposal
@@ -328,7 +328,22 @@ namespace Reports
                                         (4 == this.CKHT2A.BPortionOfDisposalTDecimal), 
                                         this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0.0000")).ToString(), 
                             (2 == this.CKHT2A.BPDisposalType), 
-                            this.CKHT2A.BPDisposalDesc).ToString();
+                            this.CKHT2A.BPDisposalDesc, 
+                            (3 == this.CKHT2A.BPDisposalType), 
+                            (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                                        (0 == this.CKHT2A.BPortionOfDisposal), 
+                                        "0", 
+                                        (0 == this.CKHT2A.BPortionOfDisposalTDecimal), 
+                                        this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0"), 
+                                        (1 == this.CKHT2A.BPortionOfDisposalTDecimal), 
+                                        this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0.0"), 
+                                        (2 == this.CKHT2A.BPortionOfDisposalTDecimal), 
+                                        this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0.00"), 
+                                        (3 == this.CKHT2A.BPortionOfDisposalTDecimal), 
+                                        this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0.000"), 
+                                        (4 == this.CKHT2A.BPortionOfDisposalTDecimal), 
+                                        this.CKHT2A.BPortionOfDisposal.ToString("#,###,###,##0.0000")).ToString() 
+                            + " unit(s)")).ToString();
             }
         }
         
