@@ -271,9 +271,9 @@ namespace Reports
 
         /// <summary>
         /// Maps the seller's numeric taxpayer type to the code printed on the form. Only 0 to 10
-        /// and 12 are mapped, and 0 prints as empty text. The same table is repeated in
-        /// SNorTaxTypeStr, BTaxTypeStr, BNorTaxTypeStr and FTaxTypeStr, so a change to one code
-        /// must be made in all five.
+        /// and 12 are mapped; 0 and any unmapped type print as empty text. The same table is
+        /// repeated in SNorTaxTypeStr, BTaxTypeStr, BNorTaxTypeStr and FTaxTypeStr, so a change to
+        /// one code must be made in all five.
         /// </summary>
         public virtual string STaxTypeStr
         {
@@ -281,7 +281,7 @@ namespace Reports
             {
                 // " F", " J" and " D" keep a leading space so that each value stays two characters
                 // long. "C" is the only mapped code with a single character.
-                return StiFunctionsProgrammingShortcut.Switch(
+                return (StiFunctionsProgrammingShortcut.Switch(
 
                     CKHT1A.STaxType == 0, "",
                     CKHT1A.STaxType == 1, "SG",
@@ -296,7 +296,7 @@ namespace Reports
                     CKHT1A.STaxType == 10, " D",
                     CKHT1A.STaxType == 12, "TR"
 
-                    ).ToString();
+                    ) ?? "").ToString();
             }
         }
 
@@ -307,7 +307,7 @@ namespace Reports
         {
             get
             {
-                return StiFunctionsProgrammingShortcut.Switch(
+                return (StiFunctionsProgrammingShortcut.Switch(
 
                     CKHT1A.SNorTaxType == 0, "",
                     CKHT1A.SNorTaxType == 1, "SG",
@@ -322,7 +322,7 @@ namespace Reports
                     CKHT1A.SNorTaxType == 10, " D",
                     CKHT1A.SNorTaxType == 12, "TR"
 
-                    ).ToString();
+                    ) ?? "").ToString();
             }
         }
 
@@ -333,7 +333,7 @@ namespace Reports
         {
             get
             {
-                return StiFunctionsProgrammingShortcut.Switch(
+                return (StiFunctionsProgrammingShortcut.Switch(
 
                     CKHT1A.BTaxType == 0, "",
                     CKHT1A.BTaxType == 1, "SG",
@@ -348,7 +348,7 @@ namespace Reports
                     CKHT1A.BTaxType == 10, " D",
                     CKHT1A.BTaxType == 12, "TR"
 
-                    ).ToString();
+                    ) ?? "").ToString();
             }
         }
 
@@ -359,7 +359,7 @@ namespace Reports
         {
             get
             {
-                return StiFunctionsProgrammingShortcut.Switch(
+                return (StiFunctionsProgrammingShortcut.Switch(
 
                     CKHT1A.BNorTaxType == 0, "",
                     CKHT1A.BNorTaxType == 1, "SG",
@@ -374,7 +374,7 @@ namespace Reports
                     CKHT1A.BNorTaxType == 10, " D",
                     CKHT1A.BNorTaxType == 12, "TR"
 
-                    ).ToString();
+                    ) ?? "").ToString();
             }
         }
 
@@ -443,7 +443,7 @@ namespace Reports
         {
             get
             {
-                return StiFunctionsProgrammingShortcut.Switch(
+                return (StiFunctionsProgrammingShortcut.Switch(
 
                     CKHT1A.FTaxType == 0, "",
                     CKHT1A.FTaxType == 1, "SG",
@@ -458,7 +458,7 @@ namespace Reports
                     CKHT1A.FTaxType == 10, " D",
                     CKHT1A.FTaxType == 12, "TR"
 
-                    ).ToString();
+                    ) ?? "").ToString();
             }
         }
 

@@ -88,10 +88,10 @@ namespace Reports
             get
             {
                 // Maps the seller tax-type code to the short label printed on the form. Code 11
-                // and any code above 12 match no branch, so Switch returns null and the trailing
-                // ToString() throws; any new code needs a branch here and in the matching
+                // and any code above 12 match no branch and print as empty text; any new code
+                // that needs a label needs a branch here and in the matching
                 // STaxTypeStr dictionary expression in InitializeComponent.
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                return (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
                             ((0 == this.CKHT2A.STaxType)), 
                             "", 
                             ((1 == this.CKHT2A.STaxType)), 
@@ -115,7 +115,7 @@ namespace Reports
                             ((10 == this.CKHT2A.STaxType)), 
                             " D", 
                             ((12 == this.CKHT2A.STaxType)), 
-                            "TR").ToString();
+                            "TR") ?? "").ToString();
             }
         }
         
@@ -128,7 +128,7 @@ namespace Reports
         {
             get
             {
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                return (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
                             ((0 == this.CKHT2A.SNorTaxType)), 
                             "", 
                             ((1 == this.CKHT2A.SNorTaxType)), 
@@ -152,19 +152,19 @@ namespace Reports
                             ((10 == this.CKHT2A.SNorTaxType)), 
                             " D", 
                             ((12 == this.CKHT2A.SNorTaxType)), 
-                            "TR").ToString();
+                            "TR") ?? "").ToString();
             }
         }
         
         /// <summary>
         /// Same code-to-label table, applied to the buyer's tax type. Code 11 and codes above 12
-        /// have no branch and end in ToString() on null.
+        /// have no branch and print as empty text.
         /// </summary>
         public virtual string BTaxTypeStr
         {
             get
             {
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                return (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
                             ((0 == this.CKHT2A.BTaxType)), 
                             "", 
                             ((1 == this.CKHT2A.BTaxType)), 
@@ -188,7 +188,7 @@ namespace Reports
                             ((10 == this.CKHT2A.BTaxType)), 
                             " D", 
                             ((12 == this.CKHT2A.BTaxType)), 
-                            "TR").ToString();
+                            "TR") ?? "").ToString();
             }
         }
         
@@ -199,7 +199,7 @@ namespace Reports
         {
             get
             {
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                return (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
                             ((0 == this.CKHT2A.BNorTaxType)), 
                             "", 
                             ((1 == this.CKHT2A.BNorTaxType)), 
@@ -223,7 +223,7 @@ namespace Reports
                             ((10 == this.CKHT2A.BNorTaxType)), 
                             " D", 
                             ((12 == this.CKHT2A.BNorTaxType)), 
-                            "TR").ToString();
+                            "TR") ?? "").ToString();
             }
         }
         
@@ -355,7 +355,7 @@ namespace Reports
         {
             get
             {
-                return Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
+                return (Stimulsoft.Report.Dictionary.StiFunctionsProgrammingShortcut.Switch(
                             ((0 == this.CKHT2A.FTaxType)), 
                             "", 
                             ((1 == this.CKHT2A.FTaxType)), 
@@ -379,7 +379,7 @@ namespace Reports
                             ((10 == this.CKHT2A.FTaxType)), 
                             " D", 
                             ((12 == this.CKHT2A.FTaxType)), 
-                            "TR").ToString();
+                            "TR") ?? "").ToString();
             }
         }
         
