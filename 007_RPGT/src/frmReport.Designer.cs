@@ -2,7 +2,7 @@ namespace RPGT
 {
     partial class frmReport
     {
-        // The fields, components and Dispose(bool) are declared in frmReport.cs and frmReport.9.cs.
+        // The fields, components and Dispose(bool) are declared in frmReport.cs and frmReport.PrintAllComputation.cs.
 
         #region Windows Form Designer generated code
 
