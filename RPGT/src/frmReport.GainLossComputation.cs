@@ -30,7 +30,7 @@ namespace RPGT
             int maxDescId = 0;
             dsComputation = new DsAgreement();
 
-            int scoutintRow = 0;
+            int gainLossintRow = 0;
             int dispositionintRow = 0;
             int acquisitionintRow = 0;
             int considerationPaidintRow = 0;
@@ -652,7 +652,7 @@ namespace RPGT
                                 n++;
 
                                 // GAIN/(LOSS)
-                                scoutintRow = n;
+                                gainLossintRow = n;
                                 maxDescId = Math.Max(maxDescId, n);
                                 newRow = dsComputation.GainLossRpt.NewGainLossRptRow();
                                 newRow.AgreeId = CKHT1ARow.AgreeId;
@@ -719,7 +719,7 @@ namespace RPGT
                             // Heading lines ("Less:", "LESS:", "Add/(Less):") always carry 0, and
                             // the price, consideration and gain lines must show even when they are
                             // 0. They are therefore exempt from the zero-line removal by position.
-                            if (amt == 0 && lastRow != lessDescintRow && lastRow != scoutintRow && lastRow != lessDisposalintRow &&
+                            if (amt == 0 && lastRow != lessDescintRow && lastRow != gainLossintRow && lastRow != lessDisposalintRow &&
                                 lastRow != lessAcquisitionintRow && lastRow != dispositionintRow && lastRow != acquisitionintRow && lastRow != considerationReceivedTotalintRow &&
                                 lastRow != considerationPaidintRow)
                             {
@@ -891,7 +891,7 @@ namespace RPGT
             // The report receives the Disposal Price, Acquisition Price and GAIN/(LOSS) positions.
             // These are the DescIds of the last seller processed, and the disposal and acquisition
             // rows may have been deleted by the pass above.
-            ShowGainLossComputation(dispositionintRow, acquisitionintRow, scoutintRow);
+            ShowGainLossComputation(dispositionintRow, acquisitionintRow, gainLossintRow);
 
         }
 
