@@ -170,9 +170,9 @@ namespace RPGT.DataAccess
 
             // The SourceColumn settings are not used by this direct call. The values are set
             // explicitly here.
-            myCommand.Parameters["@ServerName"].Value = (string)serverName;
+            myCommand.Parameters["@ServerName"].Value = serverName;
             // Sent as a Bit parameter.
-            myCommand.Parameters["@HaveLink"].Value = (bool)haveLink;
+            myCommand.Parameters["@HaveLink"].Value = haveLink;
             try
             {
                 myCommand.Connection.Open();
