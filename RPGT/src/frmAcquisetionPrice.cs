@@ -1263,7 +1263,7 @@ namespace RPGT
                 {
                     isAutoAportionAcquisetion = false;
                     p2Row.IsAutoAportionAcquisetion = isAutoAportionAcquisetion;
-                    Save_IsAutoAportionAcquisetion();
+                    aInfo.Update_Property_IsAutoAportionAcquisetion(agreeId, propertyId, isAutoAportionAcquisetion);
                     
                     Recalculate_To_ManualAportion();
                     
@@ -1297,7 +1297,7 @@ namespace RPGT
                 {
                     isAutoAportionAcquisetion = true;
                     p2Row.IsAutoAportionAcquisetion = isAutoAportionAcquisetion;
-                    Save_IsAutoAportionAcquisetion();
+                    aInfo.Update_Property_IsAutoAportionAcquisetion(agreeId, propertyId, isAutoAportionAcquisetion);
 
                     GetAcquisetionInfo();
                     GetDisposalReceivedInfo();
@@ -1456,20 +1456,6 @@ namespace RPGT
 
                     aInfo.Update_DisposalReceived_TotalAmt(agreeId, propertyId, mDR.DisposalRId, totalAmount);
                 }
-            }
-            finally
-            {
-                con.Close();
-            }
-        }
-
-        private void Save_IsAutoAportionAcquisetion()
-        {
-            OleDbConnection con = new OleDbConnection(Common.Configuration.MyConfiguration.ConnectionString);
-            try
-            {
-                con.Open();
-                aInfo.Update_Property_IsAutoAportionAcquisetion(agreeId, propertyId, isAutoAportionAcquisetion, con);
             }
             finally
             {
