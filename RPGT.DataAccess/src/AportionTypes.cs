@@ -21,8 +21,7 @@ namespace RPGT.DataAccess
         /// </summary>
         private OleDbDataAdapter da; //melaksanakan arahan dalam database
         /// <summary>
-        /// Holds whichever select command was built first. It is reused on every later call,
-        /// whichever query the call is for.
+        /// Holds the select command of the last query. A call for another query builds its own.
         /// </summary>
         private OleDbCommand selectCmd; //mengambil sebarang maklumat didalam database berdasarkan sql kiriman daripada binaCmd
         #endregion Field Declaration
@@ -130,9 +129,7 @@ namespace RPGT.DataAccess
         }
         private OleDbCommand GetAllForShareCmd()
         {
-            // The text is fixed only on first build. Once selectCmd exists, this returns it as it
-            // stands, whatever query it holds.
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM AportionType WHERE ATypeId = 3")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
@@ -143,7 +140,7 @@ namespace RPGT.DataAccess
         }
         private OleDbCommand GetAllForPropertyCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM AportionType WHERE ATypeId < 3 ORDER BY ATypeId")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
@@ -168,8 +165,6 @@ namespace RPGT.DataAccess
                 }
                 DsAportionType dsAportionType = new DsAportionType();
                 da.SelectCommand = GetATypeIdCmd();
-                // This indexer assumes the cached command was built by GetATypeIdCmd. A command
-                // built by another query has no "@Desc" parameter.
                 da.SelectCommand.Parameters["@Desc"].Value = desc;
 
                 da.Fill(dsAportionType, "AportionType");
@@ -188,7 +183,7 @@ namespace RPGT.DataAccess
         }
         private OleDbCommand GetATypeIdCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM AportionType WHERE [Desc] = ?")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
@@ -234,7 +229,7 @@ namespace RPGT.DataAccess
         }
         private OleDbCommand GetDescCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM AportionType WHERE ATypeId = ?")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();

@@ -15,8 +15,8 @@ namespace RPGT.DataAccess
         private OleDbDataAdapter da = null;
 
 		/// <summary>
-		/// Built once per instance. The first rate getter called decides which query every later
-		/// call on this instance runs.
+		/// Holds the command of the last rate getter called. A call for the other query builds its
+		/// own.
 		/// </summary>
 		private OleDbCommand selectCmd = null;
 
@@ -87,7 +87,7 @@ namespace RPGT.DataAccess
 
         private OleDbCommand GetPeriodRateCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT * FROM PeriodRate ORDER BY RPGTDate, Category, PeriodYear")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
@@ -118,7 +118,7 @@ namespace RPGT.DataAccess
 
         private OleDbCommand GetRPGTRateCmd()
         {
-            if (selectCmd == null)
+            if (selectCmd == null || selectCmd.CommandText != "SELECT RPGTDate, Formula AS RateStr, 0 AS Rate FROM Calculation ORDER BY RPGTDate")
             {
                 selectCmd = new OleDbCommand();
                 selectCmd.Connection = GetConnection();
