@@ -368,18 +368,18 @@ namespace RPGT.DataAccess
 
         /// <summary>
         /// Deletes the acquisition lines of the property and their per-person rows, as
-        /// Delete_All_Disposal does; true when exactly one line went.
+        /// Delete_All_Disposal does; true however many lines went.
         /// </summary>
         public bool Delete_All_Acquisetion(int agreeId, int propertyId, OleDbConnection connection)
         {
             return Execute(connection,
                 NewCommand("DELETE FROM AcquisetionPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId),
-                NewCommand("DELETE FROM Acquisetion WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) == 1;
+                NewCommand("DELETE FROM Acquisetion WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) >= 0;
         }
 
         public bool Delete_All_AcquisetionPerson(int agreeId, int propertyId)
         {
-            return Execute(null, NewCommand("DELETE FROM AcquisetionPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) == 1;
+            return Execute(null, NewCommand("DELETE FROM AcquisetionPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) >= 0;
         }
 
         public DsAgreement GetRecord_AcquisetionPerson(int agreeId, int propertyId, OleDbConnection connection)
@@ -725,13 +725,13 @@ namespace RPGT.DataAccess
 
         /// <summary>
         /// Deletes the received-amount lines of the property and their per-person rows, as
-        /// Delete_All_Disposal does; true when exactly one line went.
+        /// Delete_All_Disposal does; true however many lines went.
         /// </summary>
         public bool Delete_All_DisposalReceived(int agreeId, int propertyId, OleDbConnection connection)
         {
             return Execute(connection,
                 NewCommand("DELETE FROM DisposalReceivedPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId),
-                NewCommand("DELETE FROM DisposalReceived WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) == 1;
+                NewCommand("DELETE FROM DisposalReceived WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) >= 0;
         }
 
         public bool Exist_DisposalReceivedPerson(int agreeId, int propertyId, int disposalRId, int personId, OleDbConnection connection)
@@ -748,7 +748,7 @@ namespace RPGT.DataAccess
 
         public bool Delete_All_DisposalReceivedPerson(int agreeId, int propertyId)
         {
-            return Execute(null, NewCommand("DELETE FROM DisposalReceivedPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) == 1;
+            return Execute(null, NewCommand("DELETE FROM DisposalReceivedPerson WHERE AgreeId = ? AND PropertyId = ?", agreeId, propertyId)) >= 0;
         }
 
         public DsAgreement GetRecord_DisposalReceivedPerson(int agreeId, int propertyId, OleDbConnection connection)

@@ -529,10 +529,9 @@ namespace RPGT.DataAccess
                 cmdDelete.Parameters["@PropertyId"].Value = propertyId;
                 cmdDelete.ExecuteNonQuery();
 
-                // The result reflects only the Disposal delete, and is true only when exactly one
-                // row went. Deleting several disposal rows for the property reports false even
-                // though they were removed.
-                if (countDisposal == 1)
+                // The result reflects only the Disposal delete, and is true however many rows
+                // went.
+                if (countDisposal >= 0)
                 {
                     return true;
                 }

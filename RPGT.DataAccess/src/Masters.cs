@@ -433,8 +433,7 @@ namespace RPGT.DataAccess
         }
 
         /// <summary>
-        /// Returns true only when exactly one row was deleted. Clearing an empty table, or a table
-        /// of several rows, still yields false even though the statement succeeded.
+        /// Returns true when the statement ran, however many rows it removed.
         /// </summary>
         public bool DeleteAll_State()
         {
@@ -454,9 +453,8 @@ namespace RPGT.DataAccess
                 int n = myCommand.ExecuteNonQuery();
                 myConnection.Close();
 
-                // The affected count is the number of rows removed. For example, three states
-                // deleted gives n = 3 and a result of false.
-                if (n == 1)
+                // The affected count is the number of rows removed, 0 for an empty table.
+                if (n >= 0)
                 {
                     return true;
                 }

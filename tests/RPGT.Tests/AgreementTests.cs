@@ -224,6 +224,8 @@ namespace RPGT.Tests
 			Assert.Equal(1, aInfo.GetRecord_AcquisetionPersonRpt(agreeId).AcquisetionPersonRpt.Count);
 
 			// Deleting all lines of a property takes their per-person rows with them.
+			Assert.True(aInfo.AddNew_Disposal(agreeId, 1, 2, "Renovation Cost", 0m));
+			Assert.True(aInfo.AddNew_Acquisetion(agreeId, 1, 2, "Legal Fee", 0m));
 			Assert.True(aInfo.Delete_All_Disposal(agreeId, 1));
 			Assert.True(aInfo.Delete_All_Acquisetion(agreeId, 1));
 			Assert.False(aInfo.Exist_Disposal_In_Agreement(agreeId));
