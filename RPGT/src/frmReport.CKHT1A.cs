@@ -2716,7 +2716,7 @@ namespace RPGT
                                 }
                             }
 
-                            if (dsYearMonthDay.YearMonthDay[0].aYear <= 5)
+                            if (dsYearMonthDay.YearMonthDay[0].aYear < 5)
                             {
                                 rpgtRate = 10;
                             }
