@@ -1548,7 +1548,9 @@ namespace RPGT
                 // the form. Otherwise they are zeroed or set to null.
                 if (pSection21BShowInForm)
                 {
-                    TotalSection21BAmt = 0;
+                    // The buyer's total is the sum of the 21B amounts recorded for this buyer.
+                    object sum21B = aInfo.GetRecord_Section21B(agreeId, propertyId).Section21B.Compute("SUM(Amt)", string.Format("BPersonId = {0}", buyerPersonId));
+                    TotalSection21BAmt = (sum21B == DBNull.Value) ? 0 : (decimal)sum21B;
                     LHDNMAmt = 0;
                     Section21BReceiptNo = string.Empty;
                     disposalPrice = 0;

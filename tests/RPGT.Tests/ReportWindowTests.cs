@@ -247,6 +247,8 @@ namespace RPGT.Tests
 				JobForms.Click(f, "btnPrint_Click");
 				Pick(f, 1, 3);
 				JobForms.Click(f, "btnPrint_Click");
+				// Tan's total deduction is the 21B amount she withholds for both sellers.
+				Assert.Equal(3000m, Convert.ToDecimal(JobForms.Get<DsAgreement>(f, "dsCKHT").CKHT2A.Single().TotalSection21BAmt));
 			}
 			Assert.Contains("BName=Tan Mei Ling", PrintedText("CKHT 2A"));
 			string slip = PrintedText("CKHT 502");
