@@ -1047,7 +1047,7 @@ namespace RPGT
 							iMonth= Convert.ToInt32(ds.JALRATOPersonal[0].ICNo0.Substring(2,2));
 							iDate = Convert.ToInt32(ds.JALRATOPersonal[0].ICNo0.Substring(4,2));
 
-							this.dtDateOfBirth.Text = DateTime.ParseExact(string.Format("{0}-{1}-{2}",iDate,GlobalFunction.ConvertMonth(iMonth),iYear),"d-MMM-yy", null).ToString("dd-MMM-yyyy");
+							this.dtDateOfBirth.Text = DateTime.ParseExact(string.Format("{0}-{1}-{2:00}",iDate,GlobalFunction.ConvertMonth(iMonth),iYear),"d-MMM-yy", null).ToString("dd-MMM-yyyy");
 						}
 						catch
 						{

@@ -272,7 +272,7 @@ namespace RPGT
                             y = System.Convert.ToInt32(d.JALRATOPersonal[0].ICNo0.Substring(0, 2));
                             m = System.Convert.ToInt32(d.JALRATOPersonal[0].ICNo0.Substring(2, 2));
                             day = System.Convert.ToInt32(d.JALRATOPersonal[0].ICNo0.Substring(4, 2));
-                            dtDateOfBirth.Text = DateTime.ParseExact(day + "-" + GlobalFunction.ConvertMonth(m) + "-" + y, "d-MMM-yy", null).ToString("dd-MMM-yyyy");
+                            dtDateOfBirth.Text = DateTime.ParseExact(day + "-" + GlobalFunction.ConvertMonth(m) + "-" + y.ToString("00"), "d-MMM-yy", null).ToString("dd-MMM-yyyy");
                         }
                         catch
                         {

@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 using RPGT.BusinessFacade;
 using RPGT.Common;
 using Xunit;
@@ -20,6 +21,9 @@ namespace RPGT.Tests
 			+ " VALUES (1, 'AHMAD BIN ALI', 0, '750315', '14', '5123', 'A1234567', 'NO 12 JALAN MAWAR', '50450', 'KUALA LUMPUR', 'WILAYAH PERSEKUTUAN');\n"
 			+ "INSERT INTO PersonalTax (TaxId, PersonId, TaxYear, TaxRefNo0, TaxRefNo1, TaxRefNo2, TaxType, FileNo) VALUES (101, 1, 2011, 'SG', '1234567', '0', 1, 'F-001');\n"
 			+ "INSERT INTO PersonalTax (TaxId, PersonId, TaxYear, TaxRefNo0, TaxRefNo1, TaxRefNo2, TaxType, FileNo) VALUES (102, 1, 2012, 'SG', '1234567', '0', 1, 'F-001');\n"
+			+ "INSERT INTO Personal (PersonId, Name, IsPartnership, ICNo0, ICNo1, ICNo2, OldICNo, ResAddress, ResPostCode, ResTown, ResState)"
+			+ " VALUES (2, 'SITI BINTI OMAR', 0, '050315', '10', '5566', '', 'NO 3 JALAN RAYA', '50450', 'KUALA LUMPUR', 'WILAYAH PERSEKUTUAN');\n"
+			+ "INSERT INTO PersonalTax (TaxId, PersonId, TaxYear, TaxRefNo0, TaxRefNo1, TaxRefNo2, TaxType, FileNo) VALUES (103, 2, 2012, 'SG', '7654321', '0', 1, 'F-002');\n"
 			+ "INSERT INTO Company (CompanyId, Name, BusRegisterNo, RegAddress, RegPostCode, RegTown, RegState)"
 			+ " VALUES (1, 'SYARIKAT MAJU SDN BHD', '123456-A', 'LOT 5 JALAN INDUSTRI', '40000', 'SHAH ALAM', 'SELANGOR');\n"
 			+ "INSERT INTO CompanyTax (TaxId, CompanyId, TaxYear, TaxRefNo0, TaxRefNo1, TaxRefNo2, TaxType, FileNo) VALUES (201, 1, 2012, 'C', '2345678', '0', 8, 'C-001');\n";
@@ -131,6 +135,33 @@ namespace RPGT.Tests
 			Assert.Equal("123456-A", row.BusRegisterNo);
 			Assert.Equal("LOT 5 JALAN INDUSTRI", row.RegAddress);
 			Assert.Equal("SELANGOR", row.RegState);
+		}
+
+		/// <summary>
+		/// A person born in 2005 (IC 050315...) copied into the seller and buyer forms gets the date
+		/// of birth that the IC's first six digits give.
+		/// </summary>
+		[Fact]
+		public void SellerAndBuyerFormsTakeTheDateOfBirthFromTheIC()
+		{
+			string taxComp = CreateTaxComp(TestDatabase.Create());
+			new JALRATOServerNameInfo().Update_ServerName(taxComp, true);
+			foreach (Form f in new Form[] { new frmSeller(), new frmBuyer() })
+			{
+				using (f)
+				using (JobForms.Dialogs d = new JobForms.Dialogs(JobForms.On<frmSchJALRATOPersonal>(s =>
+				{
+					JobForms.Text(s, "txtName", "siti");
+					JobForms.Click(s, "btnSearch_Click");
+					JobForms.Click(s, "btnOK_Click");
+				})))
+				{
+					JobForms.Call(f, "SearchJALRATO_ForPersonal");
+					Assert.Empty(d.Unanswered);
+					Assert.Equal("050315105566", JobForms.Get<Control>(f, "txtCardNo").Text);
+					Assert.Equal(new DateTime(2005, 3, 15), JobForms.Get<DevExpress.XtraEditors.DateEdit>(f, "dtDateOfBirth").DateTime);
+				}
+			}
 		}
 
 		[Fact]
