@@ -77,6 +77,15 @@ namespace RPGT.Tests
 			Assert.Equal(3, atInfo.Get_All(true).AportionType[0].ATypeId);
 			// Looked up by its Desc text, the column whose name the SQL must bracket.
 			Assert.Equal(2, atInfo.Get_ATypeId(atInfo.Get_Desc(2)));
+
+			// One data-layer instance answers each query with its own rows.
+			using (RPGT.DataAccess.AportionTypes aportionTypes = new RPGT.DataAccess.AportionTypes())
+			{
+				Assert.Equal(3, aportionTypes.Get_All(true).AportionType.Single().ATypeId);
+				Assert.Equal(3, aportionTypes.Get_All(false).AportionType.Count);
+				Assert.Equal(2, aportionTypes.Get_ATypeId(atInfo.Get_Desc(2)));
+				Assert.Equal(atInfo.Get_Desc(1), aportionTypes.Get_Desc(1));
+			}
 		}
 
 		[Fact]
@@ -96,6 +105,12 @@ namespace RPGT.Tests
 			DsRate dsRPGTRate = rInfo.Get_RPGTRate();
 			Assert.Equal(1, dsRPGTRate.RPGTRate.Count);
 			Assert.False(string.IsNullOrEmpty(dsRPGTRate.RPGTRate[0].RateStr));
+
+			using (RPGT.DataAccess.Rates rates = new RPGT.DataAccess.Rates())
+			{
+				Assert.Equal(dsPeriodRate.PeriodRate.Count, rates.Get_PeriodRate().PeriodRate.Count);
+				Assert.Equal(1, rates.Get_RPGTRate().RPGTRate.Count);
+			}
 		}
 
 		[Fact]
@@ -126,8 +141,7 @@ namespace RPGT.Tests
 			TestDatabase.Create();
 			MasterInfo mInfo = new MasterInfo();
 
-			// True only when exactly one row went, so not asserted on a list of 16.
-			mInfo.DeleteAll_State();
+			Assert.True(mInfo.DeleteAll_State());
 			Assert.True(mInfo.AddNew_State("Selangor"));
 			Assert.True(mInfo.AddNew_State("Johor"));
 
