@@ -1549,7 +1549,8 @@ namespace RPGT
                 if (pSection21BShowInForm)
                 {
                     // The buyer's total is the sum of the 21B amounts recorded for this buyer.
-                    object sum21B = aInfo.GetRecord_Section21B(agreeId, propertyId).Section21B.Compute("SUM(Amt)", string.Format("BPersonId = {0}", buyerPersonId));
+                    DsAgreement dsSection21B = aInfo.GetRecord_Section21B(agreeId, propertyId);
+                    object sum21B = dsSection21B.Section21B.Compute("SUM(Amt)", string.Format("BPersonId = {0}", buyerPersonId));
                     TotalSection21BAmt = (sum21B == DBNull.Value) ? 0 : (decimal)sum21B;
                     LHDNMAmt = 0;
                     Section21BReceiptNo = string.Empty;
@@ -1557,7 +1558,7 @@ namespace RPGT
                     // Takes the first non-blank receipt number recorded for this buyer. Rows with
                     // a blank receipt number are passed over, and the loop stops at the first
                     // usable one.
-                    foreach (DsAgreement.Section21BRow r in aInfo.GetRecord_Section21B(agreeId, propertyId).Section21B)
+                    foreach (DsAgreement.Section21BRow r in dsSection21B.Section21B)
                     {
                         if (r.BPersonId == buyerPersonId && Section21BReceiptNo.Trim().Length == 0)
                         {
